@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 namespace RAA236100
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class frmMain : global::System.Windows.Forms.Form
     {
         internal virtual global::System.Windows.Forms.ComboBox cboEn_Dchg_LDO

@@ -1,0 +1,1 @@
+namespace isilhid { public class _HIDmicro {} }
