@@ -68,6 +68,142 @@ namespace RAA236100
 		}
 
 
+		/// <summary>
+		/// 
+		/// REG01 
+		/// 
+		/// </summary>
+		private void cboRegH01_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			modGeneric.wordTemp = new byte[1];
+
+			int index = 1;
+			{
+				modGeneric.wordTemp = (byte[])ValueSetRegH01();
+
+			}
+
+			modGeneric.RegVal2D[index, 0] = modGeneric.wordTemp[0];
+		}
+
+
+
+		private object ValueSetRegH01()
+		{
+
+			byte[] myValue = new byte[1];
+
+			int i = 0;
+			byte bitVal = 0;
+
+			if (cboSEL_OvrRide.SelectedIndex == 1)
+				bitVal = Conversions.ToByte(bitVal + 128);
+
+			if (cboINT_enBUBO.SelectedIndex == 1)
+				bitVal = Conversions.ToByte(bitVal + 64);
+
+			if (cboFLL_enBUBO.SelectedIndex == 1)
+				bitVal = Conversions.ToByte(bitVal + 32);
+
+			if (cboSetVDD_I2C.SelectedIndex == 1)
+				bitVal = Conversions.ToByte(bitVal + 16);
+
+			// SDA slew rate is two bits wide at bits 3:2 and FMODE two bits at 1:0, so each
+			// dropdown lists at most four items.
+			for (i = 0; i <= cboSDA_SR.Items.Count - 1; i++)
+			{
+				if (cboSDA_SR.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 4));
+			}
+
+			for (i = 0; i <= cboFMODE_BUBO.Items.Count - 1; i++)
+			{
+				if (cboFMODE_BUBO.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 1));
+			}
+
+
+			myValue[0] = bitVal;
+			return myValue;
+		}
+
+		//Access the GUI to set change bits, combine and write bytes
+		public void btnWriteH01_Click(object sender, EventArgs e)
+		{
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+			int[] bytVal = new int[1];
+
+			bytVal[0] = modGeneric.RegVal2D[i, 0];
+			modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, i, 0, bytVal[0]);
+			modSupport.Sleep(10);
+		}
+
+		//Read Data
+		public void btnReadH01_Click(object sender, EventArgs e)
+		{
+			byte[] bytVal = null;
+
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+
+			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			modGeneric.RegVal2D[i, 0] = bytVal[0];
+			UpdateDisplay_Reg1(bytVal, senderIndex);
+			modSupport.Sleep(10);
+		}
+
+		public void UpdateDisplay_Reg1(byte[] data_bytes, int index)
+		{
+			byte[] Value = (byte[])data_bytes;
+			byte BitValue;
+
+
+			BitValue = Conversions.ToByte((Value[0] & 128) >> 7);
+			if (BitValue == 0)
+				cboSEL_OvrRide.SelectedIndex = 0;
+			if (BitValue == 1)
+				cboSEL_OvrRide.SelectedIndex = 1;
+
+			BitValue = Conversions.ToByte((Value[0] & 64) >> 6);
+			if (BitValue == 0)
+				cboINT_enBUBO.SelectedIndex = 0;
+			if (BitValue == 1)
+				cboINT_enBUBO.SelectedIndex = 1;
+
+			BitValue = Conversions.ToByte((Value[0] & 32) >> 5);
+			if (BitValue == 0)
+				cboFLL_enBUBO.SelectedIndex = 0;
+			if (BitValue == 1)
+				cboFLL_enBUBO.SelectedIndex = 1;
+
+			BitValue = Conversions.ToByte((Value[0] & 16) >> 4);
+			if (BitValue == 0)
+				cboSetVDD_I2C.SelectedIndex = 0;
+			if (BitValue == 1)
+				cboSetVDD_I2C.SelectedIndex = 1;
+
+			// The masks 12 and 3 match the *4 and *1 shifts in ValueSetRegH01.
+			BitValue = Conversions.ToByte((Value[0] & 12) >> 2);
+			for (int IndexItem = 0; IndexItem <= cboSDA_SR.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSDA_SR.SelectedIndex = IndexItem;
+				}
+			}
+
+			BitValue = Conversions.ToByte((Value[0] & 3) >> 0);
+			for (int IndexItem = 0; IndexItem <= cboFMODE_BUBO.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboFMODE_BUBO.SelectedIndex = IndexItem;
+				}
+			}
+
+		}
+
 
 		/// <summary>
 		/// 
@@ -807,6 +943,304 @@ namespace RAA236100
 				}
 			}
 
+
+		}
+
+		/// <summary>
+		/// 
+		/// REG86 
+		/// 
+		/// </summary>
+		private void cboRegH86_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			modGeneric.wordTemp = new byte[1];
+
+			int index = 0x86;
+			{
+				modGeneric.wordTemp = (byte[])ValueSetRegH86();
+
+			}
+
+			// 0x86 = 134, the control index of btnRead134/btnWrite134.
+			modGeneric.RegVal2D[index, 0] = modGeneric.wordTemp[0];
+		}
+
+
+
+		private object ValueSetRegH86()
+		{
+
+			byte[] myValue = new byte[1];
+
+			int i = 0;
+			byte bitVal = 0;
+
+			// Four two-bit fields at bits 7:6, 5:4, 3:2 and 1:0, so at most four items each.
+			for (i = 0; i <= cboSS_FreqSS.Items.Count - 1; i++)
+			{
+				if (cboSS_FreqSS.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 64));
+			}
+
+			for (i = 0; i <= cboSS_PWM_AM.Items.Count - 1; i++)
+			{
+				if (cboSS_PWM_AM.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 16));
+			}
+
+			for (i = 0; i <= cboSS_PFMAM_BUCK5.Items.Count - 1; i++)
+			{
+				if (cboSS_PFMAM_BUCK5.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 4));
+			}
+
+			for (i = 0; i <= cboSS_PFMAM_BUCK6.Items.Count - 1; i++)
+			{
+				if (cboSS_PFMAM_BUCK6.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 1));
+			}
+
+
+			myValue[0] = bitVal;
+			return myValue;
+		}
+
+		//Access the GUI to set change bits, combine and write bytes
+		public void btnWriteH86_Click(object sender, EventArgs e)
+		{
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+			int[] bytVal = new int[1];
+
+			bytVal[0] = modGeneric.RegVal2D[i, 0];
+			modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, i, 0, bytVal[0]);
+			modSupport.Sleep(10);
+		}
+
+		//Read Data
+		public void btnReadH86_Click(object sender, EventArgs e)
+		{
+			byte[] bytVal = null;
+
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+
+			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			modGeneric.RegVal2D[i, 0] = bytVal[0];
+			UpdateDisplay_Reg134(bytVal, senderIndex);
+			modSupport.Sleep(10);
+		}
+
+		public void UpdateDisplay_Reg134(byte[] data_bytes, int index)
+		{
+			byte[] Value = (byte[])data_bytes;
+			byte BitValue;
+
+			// The masks 192, 48, 12 and 3 match the *64, *16, *4 and *1 shifts in ValueSetRegH86.
+			BitValue = Conversions.ToByte((Value[0] & 192) >> 6);
+			for (int IndexItem = 0; IndexItem <= cboSS_FreqSS.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSS_FreqSS.SelectedIndex = IndexItem;
+				}
+			}
+
+			BitValue = Conversions.ToByte((Value[0] & 48) >> 4);
+			for (int IndexItem = 0; IndexItem <= cboSS_PWM_AM.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSS_PWM_AM.SelectedIndex = IndexItem;
+				}
+			}
+
+			BitValue = Conversions.ToByte((Value[0] & 12) >> 2);
+			for (int IndexItem = 0; IndexItem <= cboSS_PFMAM_BUCK5.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSS_PFMAM_BUCK5.SelectedIndex = IndexItem;
+				}
+			}
+
+			BitValue = Conversions.ToByte((Value[0] & 3) >> 0);
+			for (int IndexItem = 0; IndexItem <= cboSS_PFMAM_BUCK6.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSS_PFMAM_BUCK6.SelectedIndex = IndexItem;
+				}
+			}
+
+		}
+
+		/// <summary>
+		/// 
+		/// REG88 
+		/// 
+		/// </summary>
+		private void cboRegH88_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			modGeneric.wordTemp = new byte[1];
+
+			int index = 0x88;
+			{
+				modGeneric.wordTemp = (byte[])ValueSetRegH88();
+
+			}
+
+			// 0x88 = 136, the control index of btnRead136/btnWrite136.
+			modGeneric.RegVal2D[index, 0] = modGeneric.wordTemp[0];
+		}
+
+
+
+		private object ValueSetRegH88()
+		{
+
+			byte[] myValue = new byte[1];
+
+			int i = 0;
+			byte bitVal = 0;
+
+			// Only bits 1:0 are used; bits 7:2 are written as 0.
+			for (i = 0; i <= cboSS_PWM_MOD.Items.Count - 1; i++)
+			{
+				if (cboSS_PWM_MOD.SelectedIndex == i)
+					bitVal = Conversions.ToByte(bitVal + (i * 1));
+			}
+
+
+			myValue[0] = bitVal;
+			return myValue;
+		}
+
+		//Access the GUI to set change bits, combine and write bytes
+		public void btnWriteH88_Click(object sender, EventArgs e)
+		{
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+			int[] bytVal = new int[1];
+
+			bytVal[0] = modGeneric.RegVal2D[i, 0];
+			modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, i, 0, bytVal[0]);
+			modSupport.Sleep(10);
+		}
+
+		//Read Data
+		public void btnReadH88_Click(object sender, EventArgs e)
+		{
+			byte[] bytVal = null;
+
+			int senderIndex = modSupport.getControlIndex(((Button)sender));
+			int i = senderIndex;
+
+			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			modGeneric.RegVal2D[i, 0] = bytVal[0];
+			UpdateDisplay_Reg136(bytVal, senderIndex);
+			modSupport.Sleep(10);
+		}
+
+		public void UpdateDisplay_Reg136(byte[] data_bytes, int index)
+		{
+			byte[] Value = (byte[])data_bytes;
+			byte BitValue;
+
+			BitValue = Conversions.ToByte((Value[0] & 3) >> 0);
+			for (int IndexItem = 0; IndexItem <= cboSS_PWM_MOD.Items.Count - 1; IndexItem++)
+			{
+				if (BitValue == IndexItem)
+				{
+					cboSS_PWM_MOD.SelectedIndex = IndexItem;
+				}
+			}
+
+		}
+
+		/// <summary>
+		/// 
+		/// MPIO state (0x81, 0x82) 
+		/// 
+		/// </summary>
+		private void cboRegMPIOState_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			modGeneric.wordTemp = new byte[2];
+
+			int index = 0x81;
+			{
+				modGeneric.wordTemp = (byte[])ValueSetRegMPIOState();
+
+			}
+
+			// Both bytes are cached, 0x81 in row 129 and 0x82 in row 130.
+			modGeneric.RegVal2D[index, 0] = modGeneric.wordTemp[0];
+			modGeneric.RegVal2D[index + 1, 0] = modGeneric.wordTemp[1];
+		}
+
+
+
+		private object ValueSetRegMPIOState()
+		{
+
+			byte[] myValue = new byte[2];
+
+			int i = 0;
+			byte bitVal = 0;
+
+			// Bit i of 0x81 is input pin status i (0..7).
+			for (i = 0; i <= 7; i++)
+			{
+				if (((ComboBox)modSupport.getControlFromName(this, "cboINPUTpinstatus_" + Conversions.ToString(i))).SelectedIndex == 1)
+					bitVal = Conversions.ToByte(bitVal + (1 << i));
+			}
+			myValue[0] = bitVal;
+
+			// Bit i of 0x82 is reported buck mode i (2..7); bits 1:0 have no dropdown and stay 0.
+			bitVal = 0;
+			for (i = 2; i <= 7; i++)
+			{
+				if (((ComboBox)modSupport.getControlFromName(this, "cboREPORTbuckmode_" + Conversions.ToString(i))).SelectedIndex == 1)
+					bitVal = Conversions.ToByte(bitVal + (1 << i));
+			}
+			myValue[1] = bitVal;
+
+			return myValue;
+		}
+
+		//Read Data (read only: there is no write button)
+		public void btnReadMPIOstate_Click(object sender, EventArgs e)
+		{
+			byte[] bytVal = null;
+
+			int i = 0x81;
+
+			// One two-byte read returns 0x81 and 0x82.
+			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, i, false, 2, false, false, false);
+			UpdateDisplay_RegMPIOState(bytVal, i);
+			// Cached after the redraw, so bits 1:0 of 0x82, which no dropdown shows, keep the
+			// value read.
+			modGeneric.RegVal2D[i, 0] = bytVal[0];
+			modGeneric.RegVal2D[i + 1, 0] = bytVal[1];
+			modSupport.Sleep(10);
+		}
+
+		public void UpdateDisplay_RegMPIOState(byte[] data_bytes, int index)
+		{
+			byte[] Value = (byte[])data_bytes;
+			byte BitValue;
+
+			for (int bit = 0; bit <= 7; bit++)
+			{
+				BitValue = Conversions.ToByte((Value[0] >> bit) & 1);
+				((ComboBox)modSupport.getControlFromName(this, "cboINPUTpinstatus_" + Conversions.ToString(bit))).SelectedIndex = BitValue;
+			}
+
+			for (int bit = 2; bit <= 7; bit++)
+			{
+				BitValue = Conversions.ToByte((Value[1] >> bit) & 1);
+				((ComboBox)modSupport.getControlFromName(this, "cboREPORTbuckmode_" + Conversions.ToString(bit))).SelectedIndex = BitValue;
+			}
 
 		}
 

@@ -101,6 +101,11 @@ namespace RAA236100
             }
         }
 
+        private void btnWriteAll_Click(object sender, EventArgs e)
+        {
+            WriteAllReg();
+        }
+
         private void btnReadAllReg_Click(object sender, EventArgs e)
         {
             ReadAllReg();

@@ -169,6 +169,69 @@ namespace RAA236100
 				}
 		}
 
+		private void NumUpDnBUBO_ValueChanged(object sender, EventArgs e)
+		{
+			modGeneric.wordTemp = new byte[1];
+			int regIndex = 0;
+			bool bool_down = false;
+			int ctrlIndex = modSupport.getControlIndex((NumericUpDown)sender);
+			NumericUpDown numUpDn = (NumericUpDown)sender;
+			if (numUpDn.Name.Contains("Setting1_BUBO1"))
+				regIndex = 6;
+			if (numUpDn.Name.Contains("Setting0_BUBO1"))
+			{
+				regIndex = 7;
+				bool_down = true;
+			}
+			this.Calc_VoBUBO(ctrlIndex, bool_down);
+			// No slider and no auto-write: the byte is only cached, unless a read is redrawing.
+			if (!modGeneric.preventTrkBar)
+			{
+				modGeneric.wordTemp[0] = Convert.ToByte(numUpDn.Value);
+				modGeneric.RegVal2D[regIndex, 0] = modGeneric.wordTemp[0];
+			}
+		}
+
+		public void btnWriteVoBUBO_Click(object sender, EventArgs e)
+		{
+			var array = new int[1];
+			int ctrlIndex = modSupport.getControlIndex((Button)sender);
+			int regIndex = ctrlIndex;
+			array[0] = modGeneric.RegVal2D[regIndex, 0];
+			if (!modGeneric.preventTrkBar)
+				modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, regIndex, 0, array[0], false, false, false, false, false, 0, 30, false, false);
+
+			modSupport.Sleep(10);
+		}
+
+		public void btnReadVoBUBO_Click(object sender, EventArgs e)
+		{
+			byte[] array;
+			int regIndex = modSupport.getControlIndex((Button)sender);
+			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			modGeneric.preventTrkBar = true;
+			UpdateDisplay_RegVoBUBO(array, regIndex);
+			modGeneric.preventTrkBar = false;
+			modGeneric.RegVal2D[regIndex, 0] = array[0];
+			modSupport.Sleep(5);
+		}
+
+		public void UpdateDisplay_RegVoBUBO(byte[] data_bytes, int index)
+		{
+			byte[] bytes = data_bytes;
+			byte voCode = 0;
+			string strVo = "";
+			if (index == 6)
+				strVo = "Setting1_BUBO1";
+			if (index == 7)
+				strVo = "Setting0_BUBO1";
+			if (index == 6 | index == 7)
+			{
+				voCode = checked((byte) (bytes[0] & 127));
+				((NumericUpDown) modSupport.getControlFromName(this, "numUpDnVo" + strVo)).Value = Conversions.ToDecimal(Interaction.IIf(voCode <= sbyte.MaxValue, voCode, sbyte.MaxValue));
+			}
+		}
+
 		private void trkBarLDO_ValueChanged(object sender, EventArgs e)
 		{
 		}

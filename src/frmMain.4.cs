@@ -495,6 +495,77 @@ namespace RAA236100
 				modHID.HandleStatus();
 			}
 		}
+		private void btnFindI2Caddr_Click(object sender, EventArgs e)
+		{
+			// Probes the 7-bit addresses 0x08..0x77 in order with a one-byte read of register 0,
+			// through the adapter itself so that an address that does not answer shows no error
+			// box. The test and RTC addresses are skipped. The first address that answers becomes
+			// I2Caddress; if none answers, status keeps the last failure.
+			int[] data = new int[1];
+			int[] regAddr = new int[1];
+			for (int addr = 0x08; addr <= 0x77; addr++) {
+				if (addr == modGeneric.I2Ctestaddress || addr == modGeneric.I2CRTCaddress)
+					continue;
+				data[0] = 0;
+				regAddr[0] = 0;
+				Array dataArray = data;
+				Array addrArray = regAddr;
+				modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
+				if (modHID.status == 0L) {
+					modGeneric.I2Caddress = (byte)addr;
+					if (!modGeneric.preventMsgBox)
+						Interaction.MsgBox("I2C address found: 0x" + modGlobalSub.hexpad(addr, 8), MsgBoxStyle.OkOnly, "Elmerex");
+					return;
+				}
+			}
+			Interaction.MsgBox("No I2C address answered (0x08 to 0x77).", MsgBoxStyle.OkOnly, "Elmerex");
+		}
+		private void btnSearchAllSlaveAddr0_Click(object sender, EventArgs e)
+		{
+			// Reads registers Sweep2..Sweep3 at every slave address Sweep0..Sweep1, one register per
+			// transfer through the adapter itself, so a failure shows no box. An address counts as
+			// answering once its first register is read; its line ends at the first failed read.
+			int firstAddr = Convert.ToInt32(numUpDnSlaveAddrSweep0.Value);
+			int lastAddr = Convert.ToInt32(numUpDnSlaveAddrSweep1.Value);
+			int firstReg = Convert.ToInt32(numUpDnSlaveAddrSweep2.Value);
+			int lastReg = Convert.ToInt32(numUpDnSlaveAddrSweep3.Value);
+			int[] data = new int[1];
+			int[] regAddr = new int[1];
+			string report = "";
+			for (int addr = firstAddr; addr <= lastAddr; addr++) {
+				string line = "";
+				for (int reg = firstReg; reg <= lastReg; reg++) {
+					data[0] = 0;
+					regAddr[0] = reg;
+					Array dataArray = data;
+					Array addrArray = regAddr;
+					modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
+					if (modHID.status != 0L)
+						break;
+					line += " " + modGlobalSub.hexpad(Convert.ToInt64(dataArray.GetValue(0)) & 0xFF, 8);
+				}
+				if (line != "")
+					report += "0x" + modGlobalSub.hexpad(addr, 8) + ":" + line + "\r\n";
+			}
+			// The sweep expects most addresses to fail, so status is cleared when any answered.
+			if (report != "")
+				modHID.status = 0L;
+			else
+				report = "No slave address answered.";
+			Interaction.MsgBox(report, MsgBoxStyle.OkOnly, "Elmerex");
+		}
+		private void numUpDnSlaveAddrSweep2_ValueChanged(object sender, EventArgs e)
+		{
+			// With the link box checked, the last register follows the first.
+			if (chkboxLinkRegAddrStSp.Checked)
+				numUpDnSlaveAddrSweep3.Value = numUpDnSlaveAddrSweep2.Value;
+		}
+		private void chkboxLinkRegAddrStSp_CheckedChanged(object sender, EventArgs e)
+		{
+			// While linked, the last register cannot be edited on its own.
+			numUpDnSlaveAddrSweep3.Enabled = !chkboxLinkRegAddrStSp.Checked;
+			numUpDnSlaveAddrSweep2_ValueChanged(numUpDnSlaveAddrSweep2, EventArgs.Empty);
+		}
 		#endregion
 		private void btnReadDump_Click(object sender, EventArgs e)
 		{

@@ -702,11 +702,11 @@ namespace RAA236100
 
                                 // Runs the display routine by its name through late binding, on
                                 // the UI thread. A method with the built name must exist on this
-                                // form and take a byte array, or CallByName throws and the outer
+                                // form and take (byte[], int register), or CallByName throws and the outer
                                 // catch reports it. packbytes always has one more element than the
                                 // bytes copied, so with one byte per register the routine gets two
                                 // elements and the second stays 0.
-                                Invoke(new MethodInvoker(() => Interaction.CallByName(displayForm, dynButtonFunc, CallType.Method, packbytes)));
+                                Invoke(new MethodInvoker(() => Interaction.CallByName(displayForm, dynButtonFunc, CallType.Method, packbytes, modGeneric.ReadRegClicked_freeze)));
                             }
                             Interaction.MsgBox("File Load completed");
                         }
@@ -883,6 +883,10 @@ namespace RAA236100
         }
         public void setupSPI(byte clockPolarity, byte clockPhase, byte slaveSelect)
         {
+            // The three SPI settings are sent to the adapter together. Only a failure is handled.
+            modHID.status = modHID.HID.isilhid_setSPIconfig(clockPolarity, clockPhase, slaveSelect);
+            if (modHID.status != 0L)
+                modHID.HandleStatus();
         }
 
         /// <summary>
