@@ -1058,6 +1058,11 @@ namespace RAA236100
             }
         }
 
+        public frmMain()
+        {
+            InitializeComponent();
+        }
+
         private System.ComponentModel.IContainer components;
 
         [System.Diagnostics.DebuggerNonUserCode()]

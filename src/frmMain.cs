@@ -785,12 +785,14 @@ namespace RAA236100
 
         /// <summary>
         /// Releases the HID resources before exiting the application, so closing this form ends the
-        /// whole program.
+        /// whole program. Application.Exit closes the forms again, so it is not called a second
+        /// time from the closing that it started.
         /// </summary>
         private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
             modHID.formclosingHIDtasks();
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         /// <summary>
