@@ -74,14 +74,14 @@ namespace RAA236100.Tests
                     Messages.Add((string)text.GetValue(form));
                     DialogResult reply = Replies.Count > 0 ? Replies.Dequeue() : DialogResult.None;
                     foreach (Control c in form.Controls)
-                        if (c is Button b && reply == DialogResult.None && b.DialogResult == DialogResult.Yes)
+                        if (c is Button b && reply == DialogResult.None && b.Text.Replace("&", "") == "Yes")
                             reply = DialogResult.Yes;
                     form.DialogResult = reply == DialogResult.None ? DialogResult.OK : reply;
                 }
                 else if (form.GetType().Name == "DialogForm")
                 {
                     foreach (Control c in form.Controls)
-                        if (c is ComboBox && c.Text.EndsWith(".txt"))
+                        if (c is ComboBox && c.Text.StartsWith("RAA236100"))
                             c.Text = FilePath;
                     foreach (Control c in form.Controls)
                         if (c is Button && (c.Text == "Open" || c.Text == "Save"))
