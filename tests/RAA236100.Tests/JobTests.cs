@@ -225,6 +225,7 @@ namespace RAA236100.Tests
             Ui.Messages.Clear();
             Ui.Run(() => C<RadioButton>("radioI2Cfreq" + radio).Checked = true);
             Assert.Equal(kHz, modGeneric.I2Cfreq);
+            Assert.Equal(kHz, Adapter("i2cFrequency"));
             Assert.Equal(0L, modHID.status);
             Assert.Empty(Ui.Messages);
         }
@@ -234,6 +235,7 @@ namespace RAA236100.Tests
         {
             Ui.Run(() => C<CheckBox>("chkRepeatStart").Checked = false);
             Assert.False(modGeneric.RepeatStart);
+            Assert.Equal(0, Adapter("i2cRepeatStart"));
             Ui.Messages.Clear();
             Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", "1");
             try
@@ -244,7 +246,12 @@ namespace RAA236100.Tests
             Assert.Single(Ui.Messages.FindAll(m => m.Contains("transfer failed")));
             Ui.Run(() => C<CheckBox>("chkCPHA").Checked = true);
             Assert.Equal(0L, modHID.status);
+            Assert.Equal((byte)1, Adapter("spiCpha"));
         }
+
+        /// <summary>A setting as the stand-in adapter keeps it.</summary>
+        static object Adapter(string field) =>
+            modHID.HID.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(modHID.HID);
 
         void CheckEE(params int[] items)
         {
