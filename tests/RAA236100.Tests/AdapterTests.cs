@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
@@ -18,26 +19,6 @@ namespace RAA236100.Tests
         {
             modGeneric.preventInputPause = false;
             modGeneric.preventMsgBox = false;
-        }
-
-        /// <summary>A register of the stand-in chip, as the adapter reads it at 0x18.</summary>
-        internal static int Chip(int reg)
-        {
-            return Ui.Run(() =>
-            {
-                Array data = new int[1], regAddr = new int[] { reg };
-                Assert.Equal(0, modHID.HID.isilhid_readI2C(0x30, 1, 1, ref data, ref regAddr, true));
-                return (int)data.GetValue(0);
-            });
-        }
-
-        internal static void SetChip(int reg, int value)
-        {
-            Ui.Run(() =>
-            {
-                Array data = new int[] { value }, regAddr = new int[] { reg };
-                Assert.Equal(0, modHID.HID.isilhid_writeI2C(0x30, 1, 1, ref data, ref regAddr, true));
-            });
         }
 
         /// <summary>Fills the Console tab's manual address, register and data boxes.</summary>

@@ -39,9 +39,9 @@ namespace RAA236100.Tests
 
             Ui.Run(() => Box(extras, 3).Value = 0x77);
             Ui.Click(extras, "btnRegWrite3");
-            Assert.Equal(0x77, JobTests.Chip(0xF3));
+            Assert.Equal(0x77, Ui.Chip(0xF3));
 
-            JobTests.SetChip(0xF5, 0x12);
+            Ui.SetChip(0xF5, 0x12);
             Ui.Click(extras, "btnRegRead5");
             Assert.Equal(0x12, Ui.Run(() => Box(extras, 5).Value));
         }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static RAA236100.Tests.RegisterTests;
+using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
@@ -25,19 +26,6 @@ namespace RAA236100.Tests
                         ((TabControl)page.Parent).SelectedTab = page;
                 b.PerformClick();
             });
-        }
-
-        internal static int Chip(int reg)
-        {
-            Array data = new int[1], regAddr = new int[] { reg };
-            modHID.HID.isilhid_readI2C(0x30, 1, 1, ref data, ref regAddr, false);
-            return (int)data.GetValue(0);
-        }
-
-        internal static void SetChip(int reg, int value)
-        {
-            Array data = new int[] { value }, regAddr = new int[] { reg };
-            modHID.HID.isilhid_writeI2C(0x30, 1, 1, ref data, ref regAddr, false);
         }
 
         [Theory]

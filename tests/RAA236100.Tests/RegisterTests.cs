@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
@@ -20,26 +21,6 @@ namespace RAA236100.Tests
             modGeneric.preventMsgBox = false;
             Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", null);
             modGeneric.I2Caddress = 0x18;
-        }
-
-        /// <summary>A register of the stand-in chip, read at 0x18.</summary>
-        internal static int Chip(int reg)
-        {
-            return Ui.Run(() =>
-            {
-                Array data = new int[1], regAddr = new int[] { reg };
-                Assert.Equal(0, modHID.HID.isilhid_readI2C(0x30, 1, 1, ref data, ref regAddr, true));
-                return (int)data.GetValue(0);
-            });
-        }
-
-        internal static void SetChip(int reg, int value)
-        {
-            Ui.Run(() =>
-            {
-                Array data = new int[] { value }, regAddr = new int[] { reg };
-                Assert.Equal(0, modHID.HID.isilhid_writeI2C(0x30, 1, 1, ref data, ref regAddr, true));
-            });
         }
 
         /// <summary>What a control shows: a combo's index, an up-down's value, a button's text and colour.</summary>

@@ -78,13 +78,13 @@ namespace RAA236100.Tests
         public void ErrTypeMakesTheCommandFail(string button)
         {
             frmMain form = SpmiMain();
-            AdapterTests.SetChip(0x22, 0x11);
+            Ui.SetChip(0x22, 0x11);
             AdapterTests.Manual(form, "0", "22", 0x66);
             Ui.Run(() => { form.chkUseERR.Checked = true; form.numUpDn_ERR_TYPE.Value = 3; });
             Ui.Click(form, button);
             Assert.NotEqual(0, modGeneric.SPMIstatus);
             Assert.Contains(Ui.Messages, m => m.Contains("fail"));
-            Assert.Equal(0x11, AdapterTests.Chip(0x22));
+            Assert.Equal(0x11, Ui.Chip(0x22));
             Assert.Equal(0x66, Shown(form));
             Assert.True(Ui.Run(() => form.btnManualRead0.Enabled));
         }

@@ -112,6 +112,26 @@ namespace RAA236100.Tests
             return Main();
         }
 
+        /// <summary>A register of the stand-in chip, as the adapter reads it at 0x18.</summary>
+        public static int Chip(int reg)
+        {
+            return Run(() =>
+            {
+                Array data = new int[1], regAddr = new int[] { reg };
+                Assert.Equal(0, modHID.HID.isilhid_readI2C(0x30, 1, 1, ref data, ref regAddr, true));
+                return (int)data.GetValue(0);
+            });
+        }
+
+        public static void SetChip(int reg, int value)
+        {
+            Run(() =>
+            {
+                Array data = new int[] { value }, regAddr = new int[] { reg };
+                Assert.Equal(0, modHID.HID.isilhid_writeI2C(0x30, 1, 1, ref data, ref regAddr, true));
+            });
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)modSupport.getControlFromName(parent, name);
