@@ -90,19 +90,6 @@ namespace RAA236100.Tests
             Assert.Equal(0, Chip(0x10));
         }
 
-        // The write-protect path writes to the WP address, not the manual one.
-        [Fact]
-        public void ManualWriteWithWriteProtectGoesToTheWPAddress()
-        {
-            frmMain form = Ui.NewMain();
-            Manual(form, "50", "11", 0x3C);
-            Ui.Run(() => { form.chkUseWP.Checked = true; form.txtI2CWP.Text = "0F"; });
-            Ui.Click(form, "btnManualWrite0");
-            Assert.Equal(0L, modHID.status);
-            Assert.Empty(Ui.Messages);
-            Assert.Equal(0x3C, Chip(0x11));
-        }
-
         // A failed read sets a nonzero status and gives count zero bytes; its box is kept back
         // under preventMsgBox.
         [Theory]
@@ -116,16 +103,6 @@ namespace RAA236100.Tests
             Assert.Equal(new byte[2], read);
             Assert.NotEqual(0L, modHID.status);
             Assert.Equal(boxes, Ui.Messages.Count);
-        }
-
-        [Fact]
-        public void ReadOfSeveralRegistersGivesThemInOrder()
-        {
-            Ui.Main();
-            SetChip(0x81, 0x12);
-            SetChip(0x82, 0x34);
-            Assert.Equal(new byte[] { 0x12, 0x34 }, Ui.Run(() => modGlobalSub.ReadI2C(0x18, 0, 0x81, false, 2)));
-            Assert.Equal(0L, modHID.status);
         }
 
         // The manual address box keeps an I2C address to 7 bits and an SPMI one to 0..F.

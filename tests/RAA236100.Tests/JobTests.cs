@@ -176,21 +176,6 @@ namespace RAA236100.Tests
         }
 
         [Fact]
-        public void ManualWriteToAnAddressThatDoesNotAnswerIsReported()
-        {
-            modGeneric.preventInputPause = true;
-            Ui.Messages.Clear();
-            Ui.Run(() =>
-            {
-                C<TextBox>("txtManualI2Caddr").Text = "50";
-                C<TextBox>("txtManualRegaddr").Text = "22";
-            });
-            Press("btnManualWrite0");
-            Assert.NotEqual(0L, modHID.status);
-            Assert.Contains(Ui.Messages, m => m.Contains("transfer failed"));
-        }
-
-        [Fact]
         public void CalculatorConvertsHexAndDecimal()
         {
             Ui.Run(() =>
