@@ -7,20 +7,8 @@ using static RAA236100.Tests.Ui;
 namespace RAA236100.Tests
 {
     /// <summary>Issue 3: register, GPIO and manual transfers through the adapter layer.</summary>
-    public class AdapterTests : IDisposable
+    public class AdapterTests : ChipTest
     {
-        public AdapterTests()
-        {
-            modGeneric.preventInputPause = true;
-            Ui.Messages.Clear();
-        }
-
-        public void Dispose()
-        {
-            modGeneric.preventInputPause = false;
-            modGeneric.preventMsgBox = false;
-        }
-
         /// <summary>Fills the Console tab's manual address, register and data boxes.</summary>
         internal static void Manual(frmMain form, string addr, string reg, int value)
         {

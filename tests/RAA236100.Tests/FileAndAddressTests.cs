@@ -9,22 +9,8 @@ using static RAA236100.Tests.Ui;
 namespace RAA236100.Tests
 {
     /// <summary>Issue 5: registers 0x01, 0x06/0x07, 0x81/0x82, 0x86, 0x88, File Open, address find and sweep.</summary>
-    public class FileAndAddressTests : IDisposable
+    public class FileAndAddressTests : ChipTest
     {
-        public FileAndAddressTests()
-        {
-            modGeneric.preventInputPause = true;
-            Ui.Messages.Clear();
-        }
-
-        public void Dispose()
-        {
-            modGeneric.preventInputPause = false;
-            modGeneric.preventMsgBox = false;
-            Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", null);
-            modGeneric.I2Caddress = 0x18;
-        }
-
         [Theory]
         [InlineData(null, 0x01, new[] { "cboSEL_OvrRide", "cboINT_enBUBO", "cboFLL_enBUBO", "cboSetVDD_I2C", "cboSDA_SR", "cboFMODE_BUBO" }, new[] { 1, 0, 1, 1, 2, 3 }, 0xBB)]
         [InlineData("TabPage51", 0x86, new[] { "cboSS_FreqSS", "cboSS_PWM_AM", "cboSS_PFMAM_BUCK5", "cboSS_PFMAM_BUCK6" }, new[] { 1, 2, 3, 1 }, 0x6D)]

@@ -7,22 +7,8 @@ using static RAA236100.Tests.Ui;
 namespace RAA236100.Tests
 {
     /// <summary>Issue 4: the register editors on the left panel, Read All and Write All.</summary>
-    public class RegisterTests : IDisposable
+    public class RegisterTests : ChipTest
     {
-        public RegisterTests()
-        {
-            modGeneric.preventInputPause = true;
-            Ui.Messages.Clear();
-        }
-
-        public void Dispose()
-        {
-            modGeneric.preventInputPause = false;
-            modGeneric.preventMsgBox = false;
-            Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", null);
-            modGeneric.I2Caddress = 0x18;
-        }
-
         /// <summary>What a control shows: a combo's index, an up-down's value, a button's text and colour.</summary>
         internal static object Shown(Control form, string name)
         {

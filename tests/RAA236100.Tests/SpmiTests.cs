@@ -5,19 +5,8 @@ using Xunit;
 namespace RAA236100.Tests
 {
     /// <summary>Issue 6: SPMI commands through clsSPMI and the stand-in's SPMI master.</summary>
-    public class SpmiTests : IDisposable
+    public class SpmiTests : ChipTest
     {
-        public SpmiTests()
-        {
-            modGeneric.preventInputPause = true;
-            Ui.Messages.Clear();
-        }
-
-        public void Dispose()
-        {
-            modGeneric.preventInputPause = false;
-        }
-
         static frmMain SpmiMain()
         {
             frmMain form = Ui.NewMain();

@@ -142,4 +142,25 @@ namespace RAA236100.Tests
             Run(() => Find<Button>(parent, name).PerformClick());
         }
     }
+
+    /// <summary>
+    /// A test that types into the window without the typing pause, and leaves the shared
+    /// settings it may change as the program starts them.
+    /// </summary>
+    public abstract class ChipTest : IDisposable
+    {
+        protected ChipTest()
+        {
+            modGeneric.preventInputPause = true;
+            Ui.Messages.Clear();
+        }
+
+        public void Dispose()
+        {
+            modGeneric.preventInputPause = false;
+            modGeneric.preventMsgBox = false;
+            Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", null);
+            modGeneric.I2Caddress = 0x18;
+        }
+    }
 }
