@@ -534,7 +534,8 @@ namespace RAA236100
 			int bit = 0;
 			do
 			{
-				if (((Button) modSupport.getControlFromName(this, "btnFAULT_REPORT_" + Conversions.ToString(bit))).BackColor == Color.Red)
+				Color backColor = ((Button) modSupport.getControlFromName(this, "btnFAULT_REPORT_" + Conversions.ToString(bit))).BackColor;
+				if (backColor == Color.Red || backColor == Color.DarkKhaki)
 					regValue = (int) unchecked((long) ((ulong) regValue | (ulong) (long) Math.Round(Math.Pow(2.0, bit))));
 				bit = checked(bit + 1);
 

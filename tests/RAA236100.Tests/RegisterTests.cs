@@ -131,6 +131,8 @@ namespace RAA236100.Tests
             Assert.Equal("HIGH Red", Shown(form, "btnFAULT_REPORT_0"));
             Assert.Equal("LOW Lime", Shown(form, "btnFAULT_REPORT_7"));
             Assert.Equal("HIGH DarkKhaki", Shown(form, "btnFAULT_REPORT_3"));
+            Ui.Click(form, "btnWrite9");
+            Assert.Equal(0x29, Chip(9));
             Ui.Click(form, "btnFAULT_REPORT_3");
             Assert.Equal("LOW Khaki", Shown(form, "btnFAULT_REPORT_3"));
 
