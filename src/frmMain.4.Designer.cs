@@ -192,18 +192,6 @@ namespace RAA236100
 			}
 		}
 
-		public void btnWriteVoBUBO_Click(object sender, EventArgs e)
-		{
-			var array = new int[1];
-			int ctrlIndex = modSupport.getControlIndex((Button)sender);
-			int regIndex = ctrlIndex;
-			array[0] = modGeneric.RegVal2D[regIndex, 0];
-			if (!modGeneric.preventTrkBar)
-				modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, regIndex, 0, array[0], false, false, false, false, false, 0, 30, false, false);
-
-			modSupport.Sleep(10);
-		}
-
 		public void btnReadVoBUBO_Click(object sender, EventArgs e)
 		{
 			byte[] array;

@@ -2319,7 +2319,7 @@ namespace RAA236100
             this.btnWrite6.Size = new System.Drawing.Size(60, 23);
             this.btnWrite6.Text = "Write";
             this.btnWrite6.Name = "btnWrite6";
-            this.btnWrite6.Click += new System.EventHandler(this.btnWriteVoBUBO_Click);
+            this.btnWrite6.Click += new System.EventHandler(this.btnWriteVoBUCK2_Click);
             this.lblVoSetting0_BUBO1.Location = new System.Drawing.Point(8, 49);
             this.lblVoSetting0_BUBO1.Size = new System.Drawing.Size(110, 17);
             this.lblVoSetting0_BUBO1.Text = "VoSetting0_BUBO1";
@@ -2342,7 +2342,7 @@ namespace RAA236100
             this.btnWrite7.Size = new System.Drawing.Size(60, 23);
             this.btnWrite7.Text = "Write";
             this.btnWrite7.Name = "btnWrite7";
-            this.btnWrite7.Click += new System.EventHandler(this.btnWriteVoBUBO_Click);
+            this.btnWrite7.Click += new System.EventHandler(this.btnWriteVoBUCK2_Click);
             this.gBoxREG0x08.Location = new System.Drawing.Point(4, 352);
             this.gBoxREG0x08.Size = new System.Drawing.Size(600, 104);
             this.gBoxREG0x08.Text = "REG 0x08";
