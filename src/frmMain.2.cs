@@ -874,7 +874,7 @@ namespace RAA236100
 				// Only the 236000 variant asks for confirmation before this write; every other
 				// variant writes the register at once. Cancel leaves both the chip and the cached
 				// byte in RegVal2D[15, 0] untouched.
-				result = (MsgBoxResult)Conversions.ToInteger(modGlobalSub.myMsgBox("'Input CL Level' bits[2:0] and bits[5:3] should not be changed on-the-fly, while the device is enabled (EN=HIGH).\r\n\r\nContinue to write the selected bit values?", "Elmerex", (MsgBoxStyle.OkCancel | MsgBoxStyle.Critical | MsgBoxStyle.Question)));
+				result = (MsgBoxResult)Conversions.ToInteger(modGlobalSub.myMsgBox("'Input CL Level' bits[2:0] and bits[5:3] should not be changed on-the-fly, while the device is enabled (EN=HIGH).\r\n\r\nContinue to write the selected bit values?", "Elmerex", (MsgBoxStyle.OkCancel | MsgBoxStyle.Critical)));
 
 				if (result == MsgBoxResult.Cancel)
 				{

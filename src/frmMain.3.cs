@@ -32,8 +32,7 @@ namespace RAA236100
 
                 for (int i = 0, loopTo = modGeneric.ValidRegVal.Length - 1; i <= loopTo; i++)
                 {
-                    // If the HID link drops, the loop stops, and the final message depends only on
-                    // status, which may still read zero.
+                    // If the HID link drops, the loop stops, and the final message says so.
                     if (modHID.isHIDconnected)
                     {
                         // ***** Writing ALL REgisters
@@ -90,7 +89,7 @@ namespace RAA236100
                     }
                 }
 
-                if (modHID.status == 0)
+                if (modHID.status == 0 && modHID.isHIDconnected)
                     Microsoft.VisualBasic.Interaction.MsgBox("Write All completed.", MsgBoxStyle.OkOnly, "Elmerex");
                 else
                     Microsoft.VisualBasic.Interaction.MsgBox("Write All terminated.", MsgBoxStyle.OkOnly, "Elmerex");
@@ -175,7 +174,7 @@ namespace RAA236100
                     }
                 }
 
-                if (modHID.status == 0)
+                if (modHID.status == 0 && modHID.isHIDconnected)
                     Microsoft.VisualBasic.Interaction.MsgBox("Read All completed.", MsgBoxStyle.OkOnly, "Elmerex");
                 else
                     Microsoft.VisualBasic.Interaction.MsgBox("Read All terminated.", MsgBoxStyle.OkOnly, "Elmerex");
@@ -297,8 +296,7 @@ namespace RAA236100
             double PMIC_VREF = Conversion.Val(txtPMIC_VREF.Text);
             double PMIC_VFB = Conversion.Val(txtPMIC_VFB.Text);
             int PMIC_FLCODE = (int)Math.Round(Conversion.Val(txtPMIC_FullScale.Text));
-            // Vout = VREF / VFB * code / full-scale. Example: 1.234 / 1 * 512 / 1024 = 0.617. A
-            // full-scale of 0 divides a decimal by zero and throws.
+            // Vout = VREF / VFB * code / full-scale. Example: 1.234 / 1 * 512 / 1024 = 0.617.
             double tmpResult = PMIC_VREF / PMIC_VFB * Convert.ToDouble(decimal.Divide(NumUpDnBUCK1.Value, PMIC_FLCODE));
             return Conversion.Val(tmpResult).ToString("#0.00000");
         }
@@ -334,8 +332,8 @@ namespace RAA236100
             // Values above 2 are reset to the default, 1.234, not to 2.
             if (Conversion.Val(txtPMIC_VREF.Text) > 2d)
                 txtPMIC_VREF.Text = "1.234";
-            if (Conversion.Val(txtPMIC_VREF.Text) < 0d)
-                txtPMIC_VREF.Text = "0";
+            if (Conversion.Val(txtPMIC_VREF.Text) <= 0d)
+                txtPMIC_VREF.Text = "1.234";
             if (!modGeneric.preventTxtBox)
                 Calc_MinVout();
         }
@@ -348,9 +346,9 @@ namespace RAA236100
                 txtPMIC_VFB.Text = "1";
             if (Conversion.Val(txtPMIC_VFB.Text) > 2d)
                 txtPMIC_VFB.Text = "1";
-            // VFB is never allowed to be negative, but 0 is let through, and the Vout and
-            // minimum-code ratios then divide by zero.
-            if (Conversion.Val(txtPMIC_VFB.Text) < 0d)
+            // VFB is never allowed to be negative or 0, which the Vout and minimum-code ratios
+            // divide by.
+            if (Conversion.Val(txtPMIC_VFB.Text) <= 0d)
                 txtPMIC_VFB.Text = "1";
             if (!modGeneric.preventTxtBox)
                 Calc_MinVout();
@@ -364,9 +362,9 @@ namespace RAA236100
                 txtPMIC_FullScale.Text = "1024";
             if (Conversion.Val(txtPMIC_FullScale.Text) > 1024d)
                 txtPMIC_FullScale.Text = "1024";
-            // A full-scale of 0 is allowed here, and Calc_DVS then divides by zero.
-            if (Conversion.Val(txtPMIC_FullScale.Text) < 0d)
-                txtPMIC_FullScale.Text = "0";
+            // Below 1 (rounded to 0) Calc_DVS would divide by zero.
+            if (Conversion.Val(txtPMIC_FullScale.Text) < 1d)
+                txtPMIC_FullScale.Text = "1";
             if (!modGeneric.preventTxtBox)
                 Calc_MinVout();
         }

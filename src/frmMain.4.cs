@@ -754,7 +754,8 @@ namespace RAA236100
 				// Erase temp array
 				Array.Clear(modGeneric.wordTemp, 0, modGeneric.wordTemp.Length);
 				Array.Clear(modGeneric.dumpRegVal2D, 0, modGeneric.dumpRegVal2D.Length);
-				Interaction.MsgBox("dump completed", MsgBoxStyle.OkOnly, null);
+				if (!aborted)
+					Interaction.MsgBox("dump completed", MsgBoxStyle.OkOnly, null);
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);

@@ -487,8 +487,8 @@ namespace RAA236100
 
                             // UBound/LBound run over dimension 1 of RegVal2D. The loop is 1-based
                             // and indexes i-1, so every row is written, from row 0 up to the last
-                            // one. Only column 0 is saved, one row per line, so a file saved here
-                            // holds one byte per line.
+                            // one, one row per line: column 0, then column 1 in two-byte mode, as
+                            // File Open reads it.
                             var loopTo = Information.UBound(modGeneric.RegVal2D, 1) + 1;
                             for (i = Information.LBound(modGeneric.RegVal2D, 1) + 1; i <= loopTo; i++)
                             {
@@ -496,7 +496,8 @@ namespace RAA236100
                                 // Each value becomes two lower-case hex digits, so 10 is written
                                 // as "0a". Values above 0xFF give longer text, which a
                                 // two-character fixed-width load would split.
-                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0")));
+                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0"))
+                                    + (modGeneric.TwoByteWrite ? Conversion.Hex(modGeneric.RegVal2D[i - 1, 1]).ToLower().PadLeft(2, '0') : ""));
                             }
                         }
                         else
@@ -505,7 +506,8 @@ namespace RAA236100
                             for (i = Information.LBound(modGeneric.dumpRegVal2D, 1) + 1; i <= loopTo1; i++)
                             {
                                 iRegVal = modGeneric.dumpRegVal2D[i - 1, 0];
-                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0")));
+                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0"))
+                                    + (modGeneric.TwoByteWrite ? Conversion.Hex(modGeneric.dumpRegVal2D[i - 1, 1]).ToLower().PadLeft(2, '0') : ""));
                             }
                         }
                         oStreamWriter.Close();
@@ -552,9 +554,8 @@ namespace RAA236100
                     if (oTextFieldParser != null)
                     {
                         frmMain displayForm = this;
-                        // Kept set for the whole load and cleared only after the screen and test
-                        // registers are updated. If an exception is rethrown before that point,
-                        // the flag stays set.
+                        // Kept set for the whole load and cleared after the screen and test
+                        // registers are updated, or by the outer catch when the load fails.
                         modGeneric.preventInputPause = true;
                         Text = "Processing " + oOpenFileDialog.FileName;
                         modSupport.Sleep(750);
@@ -779,6 +780,8 @@ namespace RAA236100
             }
             catch (Exception ex)
             {
+                oTextFieldParser?.Close();
+                modGeneric.preventInputPause = false;
                 Interaction.MsgBox(ex.Message + "\r\n" + ex.Source + "\r\n" + ex.StackTrace, MsgBoxStyle.OkOnly);
             }
         }

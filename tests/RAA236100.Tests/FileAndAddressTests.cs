@@ -86,6 +86,31 @@ namespace RAA236100.Tests
             }
         }
 
+        [Fact]
+        public void TwoByteSetSavesBothBytesAndOpensBack()
+        {
+            frmMain form = Ui.NewMain();
+            Array.Clear(modGeneric.RegVal2D, 0, modGeneric.RegVal2D.Length);
+            modGeneric.RegVal2D[12, 0] = 0x3F;
+            modGeneric.RegVal2D[12, 1] = 0xA0;
+            Ui.FilePath = Path.Combine(Path.GetTempPath(), "t-twobyte-" + Guid.NewGuid().ToString("N") + ".txt");
+            modGeneric.TwoByteWrite = true;
+            try
+            {
+                Ui.Run(() => form.mnuFileSave.PerformClick());
+                Assert.Equal("3fa0", File.ReadLines(Ui.FilePath).ElementAt(12));
+                Array.Clear(modGeneric.RegVal2D, 0, modGeneric.RegVal2D.Length);
+                Ui.Run(() => form.rbtn_CSVwrite0.Checked = true);
+                Ui.Run(() => form.mnuFileOpen.PerformClick());
+                Assert.Equal(new byte[] { 0x3F, 0xA0 }, new[] { modGeneric.RegVal2D[12, 0], modGeneric.RegVal2D[12, 1] });
+            }
+            finally
+            {
+                modGeneric.TwoByteWrite = false;
+                File.Delete(Ui.FilePath);
+            }
+        }
+
         [Theory]
         [InlineData(false, 0x18, "I2C address found: 0x18")]
         [InlineData(true, 0x50, "No I2C address answered (0x08 to 0x77).")]

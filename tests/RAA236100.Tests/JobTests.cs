@@ -71,17 +71,26 @@ namespace RAA236100.Tests
             SetChip(0x51, 0);
             Press("btnWritePWRRAILS1");
             Assert.Equal(new[] { 0x80, 0x45 }, new[] { Chip(0x50), Chip(0x51) });
+
+            // A full-scale of 0 becomes 1, so moving the code no longer divides by zero.
+            modGeneric.preventInputPause = true;
+            Ui.Run(() => C<TextBox>("txtPMIC_FullScale").Text = "0");
+            Ui.Run(() => C<NumericUpDown>("NumUpDnBUCK1").Value = 1);
+            Assert.Equal("1", Ui.Run(() => C<TextBox>("txtPMIC_FullScale").Text));
+            Assert.Equal(1.234.ToString("#0.00000"), Ui.Run(() => C<TextBox>("txtBUCK1").Text));
         }
 
         [Theory]
-        [InlineData("1.0", "1.0", 410)]
-        [InlineData("abc", "1.234", 332)]
-        [InlineData("2.5", "1.234", 332)]
-        public void VrefTextIsCheckedAndSetsTheMinimumCode(string typed, string kept, int minCode)
+        [InlineData("txtPMIC_VREF", "1.0", "1.0", 410)]
+        [InlineData("txtPMIC_VREF", "abc", "1.234", 332)]
+        [InlineData("txtPMIC_VREF", "2.5", "1.234", 332)]
+        [InlineData("txtPMIC_VREF", "0", "1.234", 332)]
+        [InlineData("txtPMIC_VFB", "0", "1", 332)]
+        public void VrefAndVfbTextIsCheckedAndSetsTheMinimumCode(string box, string typed, string kept, int minCode)
         {
             modGeneric.preventInputPause = true;
-            Ui.Run(() => C<TextBox>("txtPMIC_VREF").Text = typed);
-            Assert.Equal(kept, Ui.Run(() => C<TextBox>("txtPMIC_VREF").Text));
+            Ui.Run(() => C<TextBox>(box).Text = typed);
+            Assert.Equal(kept, Ui.Run(() => C<TextBox>(box).Text));
             Assert.Equal(minCode, Ui.Run(() => C<NumericUpDown>("numUpDnMinCode").Value));
         }
 
