@@ -434,9 +434,9 @@ namespace RAA236100
                     dataBytes[0] = (byte)(trkBarBUCK1.Value / 4);
                     // Bits 5..0 of 0x51 are kept from the cached copy so that changing the voltage
                     // code does not overwrite the other fields in that register.
-                    dataBytes[1] = (byte)((trkBarBUCK1.Value & 0x3) * 64 | (modGeneric.RegVal2D[(int)0x51, 0] & 0x3F));
-                    modGeneric.RegVal2D[(int)0x50, 0] = dataBytes[0];
-                    modGeneric.RegVal2D[(int)0x51, 0] = dataBytes[1];
+                    dataBytes[1] = (byte)((trkBarBUCK1.Value & 0x3) * 64 | (modGeneric.RegVal2D[0x51, 0] & 0x3F));
+                    modGeneric.RegVal2D[0x50, 0] = dataBytes[0];
+                    modGeneric.RegVal2D[0x51, 0] = dataBytes[1];
 
                     if (resetDVSregisters == true)
                     {
@@ -478,7 +478,7 @@ namespace RAA236100
         {
             byte[] valBytes;            
             int BUCK1DVS = 0;
-            valBytes = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, 0x50, false, 2, false, false, false);
+            valBytes = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, 0x50, false, 2, false, false, false);
             // preventTrkBar is set before NumUpDnBUCK1 changes, so its ValueChanged handler
             // updates the display but skips repacking and writing the registers that were just
             // read.
@@ -488,7 +488,7 @@ namespace RAA236100
             // NumUpDnBUCK1DVS_ValueChanged. Example: 0x50 = 0x80 and 0x51 = 0x40 gives 0x80*4 + 1
             // = 513.
             BUCK1DVS = valBytes[0] * 4 + ((valBytes[1] >> 6) & 0x3);
-            NumUpDnBUCK1.Value = (decimal)(BUCK1DVS <= 1023 ? BUCK1DVS : 1023);
+            NumUpDnBUCK1.Value = BUCK1DVS <= 1023 ? BUCK1DVS : 1023;
             // Update Register Values
             for (int by = 0; by <= 1; by++) modGeneric.RegVal2D[0x50 + by, 0] = valBytes[by];
 
@@ -587,14 +587,14 @@ namespace RAA236100
             }
             while (by <= 11);
 
-            txtUpDnManual.Value = (decimal)bitsVal;
+            txtUpDnManual.Value = bitsVal;
         }
 
         public void UpdateDisplay_ManualSPMIRead(byte[] data_bytes)
         {
             byte[] vBuf = data_bytes;
             // Only the first byte read is shown, so a multi-byte read shows byte 0 alone.
-            txtUpDnManual.Value = (decimal)vBuf[0];
+            txtUpDnManual.Value = vBuf[0];
         }
 
         private void txtUpDnManual_ValueChanged(object sender, EventArgs e)

@@ -130,7 +130,7 @@ namespace RAA236100
 					if (cboInterfaceSel.SelectedIndex == 0) {
 						// The I2C read is handled inline. The value read is shown in the spinner
 						// right away.
-						ReadBytes = (byte[])modGlobalSub.ReadI2C(I2Caddress, 0, RegAddress, false, 1, false, false, false);
+						ReadBytes = modGlobalSub.ReadI2C(I2Caddress, 0, RegAddress, false, 1, false, false, false);
 						txtUpDnManual.Value = new decimal(ReadBytes[0]);
 						modSupport.Sleep(10);
 					}
@@ -204,7 +204,7 @@ namespace RAA236100
 			byte iport1 = 0;
 			byte iport2 = 0;
 			try {
-				modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_getGPIOvalue(1, ref iport1, ref iport2);
+				modHID.status = modHID.HID.isilhid_getGPIOvalue(1, ref iport1, ref iport2);
 				if (modHID.status == 0L) {
 					int myi = 0;
 					do {
@@ -248,7 +248,7 @@ namespace RAA236100
 			byte port1 = modGeneric.CurrentGPIO1;
 			byte port2 = modGeneric.CurrentGPIO2;
 			try {
-				((isilhid._HIDmicro)modHID.HID).isilhid_setGPIOvalue(port1, port2);
+				modHID.HID.isilhid_setGPIOvalue(port1, port2);
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
@@ -264,10 +264,9 @@ namespace RAA236100
 			var WriteBytes = new byte[2];
 			int myctrl = modSupport.getControlIndex((Button)sender);
 			if (myctrl == 0) {
-				object myreturn = modGlobalSub.myMsgBox("About to attempt Test Mode Access!\r\nIs VPROG_TEST > VIH?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
-				// 6 is the Yes result of a YesNo message box. Any other answer leaves the chip
-				// untouched.
-				if (Conversions.ToInteger(myreturn) == 6) {
+				MsgBoxResult myreturn = modGlobalSub.myMsgBox("About to attempt Test Mode Access!\r\nIs VPROG_TEST > VIH?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
+				// Any answer other than Yes leaves the chip untouched.
+				if (myreturn == MsgBoxResult.Yes) {
 					RegAddress = 248;
 					WriteBytes[0] = 0;
 					WriteBytes[1] = 139;
@@ -487,7 +486,7 @@ namespace RAA236100
 				modGeneric.I2Cfreq = 400.0;
 			}
 			// The new frequency is sent to the adapter at once. Only a failure is handled.
-			modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_setI2Cfrequency(modGeneric.I2Cfreq);
+			modHID.status = modHID.HID.isilhid_setI2Cfrequency(modGeneric.I2Cfreq);
 			if (modHID.status == 0L) {
 				//nothing special to do
 			}
@@ -510,7 +509,7 @@ namespace RAA236100
 				regAddr[0] = 0;
 				Array dataArray = data;
 				Array addrArray = regAddr;
-				modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
+				modHID.status = modHID.HID.isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
 				if (modHID.status == 0L) {
 					modGeneric.I2Caddress = (byte)addr;
 					if (!modGeneric.preventMsgBox)
@@ -539,7 +538,7 @@ namespace RAA236100
 					regAddr[0] = reg;
 					Array dataArray = data;
 					Array addrArray = regAddr;
-					modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
+					modHID.status = modHID.HID.isilhid_readI2C((byte)(addr * 2), 1, 1, ref dataArray, ref addrArray, modGeneric.RepeatStart);
 					if (modHID.status != 0L)
 						break;
 					line += " " + modGlobalSub.hexpad(Convert.ToInt64(dataArray.GetValue(0)) & 0xFF, 8);
@@ -625,7 +624,7 @@ namespace RAA236100
 					// The adapter gets the slave address doubled, the 8-bit form. 0x30 becomes
 					// 0x60. Because of the checked cast, an address above 127 throws
 					// OverflowException at line 494.
-					modHID.status = ((isilhid._HIDmicro)modHID.HID).isilhid_writeI2C(newI2Cslave, bus_width, bus_num, ref dataArray, ref addrArray, false);
+					modHID.status = modHID.HID.isilhid_writeI2C(newI2Cslave, bus_width, bus_num, ref dataArray, ref addrArray, false);
 					i2c_addr = (int[])addrArray;
 					data_test_mode = (int[])dataArray;
 					RegAddress = i2c_addr[0];
@@ -647,10 +646,10 @@ namespace RAA236100
 					WriteBytes[0] = 36;
 					// Two writes go to register 221 in sequence, and the second only happens if
 					// the first succeeded.
-					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, (byte)WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
+					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
 					if (modHID.status == 0L) {
 						WriteBytes[0] = 15;
-						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, (byte)WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
+						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
 					}
 					if (modHID.status == 0L) {
 					}
@@ -662,7 +661,7 @@ namespace RAA236100
 				else {
 					RegAddress = 221;
 					WriteBytes[0] = 128;
-					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, (byte)WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
+					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, 0, WriteBytes[0], false, false, false, false, false, 0, 30, false, false);
 					if (modHID.status == 0L) {
 					}
 					// nothing to do
@@ -675,18 +674,18 @@ namespace RAA236100
 				// non handheld
 				if (myindex == 0) {
 					// enter
-					object myreturn = modGlobalSub.myMsgBox("About to attempt Test Mode Access!\r\nIs VPROG_TEST > VIH?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
+					MsgBoxResult myreturn = modGlobalSub.myMsgBox("About to attempt Test Mode Access!\r\nIs VPROG_TEST > VIH?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
 					// Same entry sequence as btnTestMode_Click, but this path does not touch the
 					// button colour or the group state.
-					if (Conversions.ToInteger(myreturn) == 6) {
+					if (myreturn == MsgBoxResult.Yes) {
 						RegAddress = 248;
 						WriteBytes[0] = 0;
 						WriteBytes[1] = 139;
-						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, (byte)WriteBytes[0], (byte)WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
+						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, WriteBytes[0], WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
 						if (modHID.status == 0L) {
 							RegAddress = 249;
 							WriteBytes[1] = 211;
-							modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, (byte)WriteBytes[0], (byte)WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
+							modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, WriteBytes[0], WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
 						}
 					}
 				}
@@ -695,10 +694,10 @@ namespace RAA236100
 					WriteBytes[0] = 0;
 					WriteBytes[1] = 0;
 					RegAddress = 248;
-					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, (byte)WriteBytes[0], (byte)WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
+					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, WriteBytes[0], WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
 					if (modHID.status == 0L) {
 						RegAddress = 249;
-						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, (byte)WriteBytes[0], (byte)WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
+						modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, RegAddress, WriteBytes[0], WriteBytes[1], false, false, false, false, false, 0, 30, false, false);
 					}
 				}
 			}
@@ -725,7 +724,7 @@ namespace RAA236100
 					if (modHID.isHIDconnected) {
 						// Reads registers 0..255 one byte at a time from I2Ctestaddress. With the
 						// 5 ms pause on line 608, a full dump takes at least 256 × 5 ms = 1.28 s.
-						modGeneric.wordTemp = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Ctestaddress, 0, i, false, 1, false, false, false);
+						modGeneric.wordTemp = modGlobalSub.ReadI2C(modGeneric.I2Ctestaddress, 0, i, false, 1, false, false, false);
 						if (modHID.status == 0L)
 							modGeneric.dumpRegVal2D[i, 0] = modGeneric.wordTemp[0];
 						else {

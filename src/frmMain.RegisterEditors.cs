@@ -12,7 +12,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg11(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 			int IndexItem;
 
@@ -147,7 +147,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg1(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -155,7 +155,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg1(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 
@@ -357,7 +357,7 @@ namespace RAA236100
 
 			// The read value replaces the cached byte before the dropdowns are redrawn. A write
 			// straight after a read sends back exactly what was read.
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg12(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -365,7 +365,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg12(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			// This branch must mirror the variant split in ValueSetRegH0C. Otherwise a read and
@@ -591,7 +591,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg13(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -599,7 +599,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg13(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			//isl923200
@@ -737,7 +737,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg14(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -745,7 +745,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg14(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 
@@ -874,7 +874,7 @@ namespace RAA236100
 				// Only the 236000 variant asks for confirmation before this write; every other
 				// variant writes the register at once. Cancel leaves both the chip and the cached
 				// byte in RegVal2D[15, 0] untouched.
-				result = (MsgBoxResult)Conversions.ToInteger(modGlobalSub.myMsgBox("'Input CL Level' bits[2:0] and bits[5:3] should not be changed on-the-fly, while the device is enabled (EN=HIGH).\r\n\r\nContinue to write the selected bit values?", "Elmerex", (MsgBoxStyle.OkCancel | MsgBoxStyle.Critical)));
+				result = modGlobalSub.myMsgBox("'Input CL Level' bits[2:0] and bits[5:3] should not be changed on-the-fly, while the device is enabled (EN=HIGH).\r\n\r\nContinue to write the selected bit values?", "Elmerex", MsgBoxStyle.OkCancel | MsgBoxStyle.Critical);
 
 				if (result == MsgBoxResult.Cancel)
 				{
@@ -896,7 +896,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg15(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -904,7 +904,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg15(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			//isl923200, isl923201, isl923300, isl923301
@@ -1025,7 +1025,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg134(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -1033,7 +1033,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg134(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			// The masks 192, 48, 12 and 3 match the *64, *16, *4 and *1 shifts in ValueSetRegH86.
@@ -1136,7 +1136,7 @@ namespace RAA236100
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
 			int i = senderIndex;
 
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, senderIndex);
 			modGeneric.RegVal2D[i, 0] = bytVal[0];
 			UpdateDisplay_Reg136(bytVal, senderIndex);
 			modSupport.Sleep(10);
@@ -1144,7 +1144,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_Reg136(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			BitValue = Conversions.ToByte((Value[0] & 3) >> 0);
@@ -1216,7 +1216,7 @@ namespace RAA236100
 			int i = 0x81;
 
 			// One two-byte read returns 0x81 and 0x82.
-			bytVal = (byte[])modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, i, false, 2, false, false, false);
+			bytVal = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, i, false, 2, false, false, false);
 			UpdateDisplay_RegMPIOState(bytVal, i);
 			// Cached after the redraw, so bits 1:0 of 0x82, which no dropdown shows, keep the
 			// value read.
@@ -1227,7 +1227,7 @@ namespace RAA236100
 
 		public void UpdateDisplay_RegMPIOState(byte[] data_bytes, int index)
 		{
-			byte[] Value = (byte[])data_bytes;
+			byte[] Value = data_bytes;
 			byte BitValue;
 
 			for (int bit = 0; bit <= 7; bit++)
@@ -1314,8 +1314,8 @@ namespace RAA236100
 				case 0:
 					{
 						//refresh po
-						int msgResult = Conversions.ToInteger(modGlobalSub.myMsgBox("Confirm IC reset and re-load defaults?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question));
-						if (msgResult == (int)MsgBoxResult.Yes)
+						MsgBoxResult msgResult = modGlobalSub.myMsgBox("Confirm IC reset and re-load defaults?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
+						if (msgResult == MsgBoxResult.Yes)
 						{
 							// The reset value 0x80 goes to register 1 on the 923200 variant and to
 							// register 0 on every other variant.
@@ -1342,8 +1342,8 @@ namespace RAA236100
 					{
 						//program ee
 
-						int msgResult = Conversions.ToInteger(modGlobalSub.myMsgBox("Confirm EEPROM programming?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question));
-						if (msgResult == (int)MsgBoxResult.Yes)
+						MsgBoxResult msgResult = modGlobalSub.myMsgBox("Confirm EEPROM programming?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
+						if (msgResult == MsgBoxResult.Yes)
 						{
 							// Writing 2 to register 255 matches the 0x2 bit that the third EE
 							// checkbox sets. After it, the tool waits myEEdelay instead of the
@@ -1464,7 +1464,7 @@ namespace RAA236100
 			//check it's within the range
 			((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value = Conversions.ToInteger(Interaction.IIf((((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value > ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum), ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum, ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value));
 			//check it is also less than the current numupdwn value - since tricky with jitter
-			((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value = Conversions.ToInteger(Interaction.IIf(((decimal)((NumericUpDown)modSupport.getControlFromName(this, myName)).Value > ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum), ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum, ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value));
+			((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value = Conversions.ToInteger(Interaction.IIf((((NumericUpDown)modSupport.getControlFromName(this, myName)).Value > ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum), ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum, ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value));
 			//with one last test then set the numupdwn controls which also sets the register values
 
 

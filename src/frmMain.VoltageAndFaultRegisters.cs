@@ -137,7 +137,7 @@ namespace RAA236100
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.preventTrkBar = true;
 			UpdateDisplay_RegVoBUCK2(array, regIndex);
 			modGeneric.preventTrkBar = false;
@@ -196,7 +196,7 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.preventTrkBar = true;
 			UpdateDisplay_RegVoBUBO(array, regIndex);
 			modGeneric.preventTrkBar = false;
@@ -329,7 +329,7 @@ namespace RAA236100
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.preventTrkBar = true;
 			UpdateDisplay_RegVoLDO(array, regIndex);
 			modGeneric.preventTrkBar = false;
@@ -411,7 +411,7 @@ namespace RAA236100
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg8(array, regIndex);
 			modSupport.Sleep(10);
@@ -550,7 +550,7 @@ namespace RAA236100
 			Button button = (Button) sender;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg9(array, regIndex);
 			modSupport.Sleep(10);
@@ -649,7 +649,7 @@ namespace RAA236100
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg10(array, regIndex);
 			modSupport.Sleep(10);
@@ -658,8 +658,8 @@ namespace RAA236100
 		public void UpdateDisplay_Reg10(byte[] data_bytes, int index)
 		{
 			byte[] bytes = data_bytes;
-			var adcCode = (byte) (bytes[0]);
-			numUpDnVIN_ADC.Value = (int) adcCode;
+			var adcCode = bytes[0];
+			numUpDnVIN_ADC.Value = adcCode;
 		}
 
 		private void cboRegH0B_SelectedIndexChanged(object sender, EventArgs e)
@@ -728,7 +728,7 @@ namespace RAA236100
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
 			int index = regIndex;
-			array = (byte[]) modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
+			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg11(array, regIndex);
 			modSupport.Sleep(10);

@@ -731,7 +731,7 @@ namespace RAA236100
                             }
                             if (testmodeFormOpen)
                             {
-                                MsgBoxResult resultYesNo = (Microsoft.VisualBasic.MsgBoxResult)Conversions.ToInteger(modGlobalSub.myMsgBox("Update Test/Trim Registers With values from Load File?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question));
+                                MsgBoxResult resultYesNo = modGlobalSub.myMsgBox("Update Test/Trim Registers With values from Load File?", "Elmerex", MsgBoxStyle.YesNo | MsgBoxStyle.Question);
                                 if (resultYesNo == MsgBoxResult.Yes)
                                 {
                                     for (int i = 0, loopTo6 = checked(My.MyProject.Forms.frmExtras.TestRegCount - 1); i <= loopTo6; i++)
@@ -955,14 +955,14 @@ namespace RAA236100
 
                 default:
                     {
-                        if (cboSPMIfreq.SelectedIndex == checked((int)data_bytes[0] - 1))
+                        if (cboSPMIfreq.SelectedIndex == checked(data_bytes[0] - 1))
                             modGeneric.preventUART = false;
                         else
                         {
                             // Setting SelectedIndex raises the change handler, which sees
                             // preventUART and clears it instead of writing back. A reply larger
                             // than the item count throws here.
-                            cboSPMIfreq.SelectedIndex = checked((int)data_bytes[0] - 1);
+                            cboSPMIfreq.SelectedIndex = checked(data_bytes[0] - 1);
                         }
 
                         break;
@@ -1001,7 +1001,7 @@ namespace RAA236100
                 // Takes the latency from the loaded register image at 0x103. This fires the change
                 // handler, so the value is written to the device unless the echo guard is still
                 // set.
-                cboSPMIReadLatency.SelectedIndex = (int)modGeneric.RegVal2D[0x103, 0];
+                cboSPMIReadLatency.SelectedIndex = modGeneric.RegVal2D[0x103, 0];
             }
             else
             {
@@ -1034,7 +1034,7 @@ namespace RAA236100
         {
             if (cboSPMIReadLatency.SelectedIndex != data_bytes[0])
             {
-                cboSPMIReadLatency.SelectedIndex = (int)data_bytes[0];
+                cboSPMIReadLatency.SelectedIndex = data_bytes[0];
             }
             else
                 modGeneric.preventUART = false;
