@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using System.Diagnostics;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -377,9 +376,6 @@ namespace RAA236100
         private void trkBarPWRRAIL_Scroll(object sender, EventArgs e)
         {
             int i = modSupport.getControlIndex((TrackBar)sender);
-            
-            bool resetDVSregisters = false;
-            byte[] dataBytes = new byte[2];
 
             // Slider and numeric box are limited to 1023, the largest 10-bit DVS code.
             if (((TrackBar)modSupport.getControlFromName(this, "trkBarBUCK" + Conversions.ToString(i))).Value > 1023)
@@ -459,15 +455,12 @@ namespace RAA236100
 
         private void btnWritePWRRAILS_Click(object sender, EventArgs e)
         {
-            int i = modSupport.getControlIndex((System.Windows.Forms.Button)sender);
             byte regAddr;
-            byte[] valBytes = new byte[2];
            
             // Write DVS 
             for (int by = 0; by <= 1; by++)
             {
                 regAddr = (byte)(0x50 + by);
-                valBytes[0] = modGeneric.RegVal2D[regAddr, 0];
                 
                 if (!modGeneric.preventTrkBar)
                     modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, regAddr, 0, modGeneric.RegVal2D[0x50 + by, 0], false, false, false, false, false, 0, 30, false, false);
@@ -592,9 +585,8 @@ namespace RAA236100
 
         public void UpdateDisplay_ManualSPMIRead(byte[] data_bytes)
         {
-            byte[] vBuf = data_bytes;
             // Only the first byte read is shown, so a multi-byte read shows byte 0 alone.
-            txtUpDnManual.Value = vBuf[0];
+            txtUpDnManual.Value = data_bytes[0];
         }
 
         private void txtUpDnManual_ValueChanged(object sender, EventArgs e)

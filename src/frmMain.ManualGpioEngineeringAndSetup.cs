@@ -12,7 +12,6 @@ namespace RAA236100
 		#region "RDWR Button Routines"
 		private void btnManualWrite_Click(object sender, EventArgs e)
 		{
-			int myindex = modSupport.getControlIndex((Button)sender);
 			byte I2Caddress;
 			byte WP_I2Caddress;
 			int RegAddress;
@@ -135,10 +134,8 @@ namespace RAA236100
 						modSupport.Sleep(10);
 					}
 					else if (cboInterfaceSel.SelectedIndex == 1) {
-						int myindex = modSupport.getControlIndex((Button)sender);
-						int ReadRegClicked = myindex;
 						((Button)sender).Enabled = false;
-						modGeneric.ReadRegClicked = ReadRegClicked;
+						modGeneric.ReadRegClicked = modSupport.getControlIndex((Button)sender);
 						modGeneric.ReadRegClicked_bytes = 1;
 						modGeneric.doSPMI.CMD_ext_reg_read_long(I2Caddress, RegAddress, 0, ERR_TYPE, ERR_INDEX, ERR_VALUE);
 					}
@@ -237,7 +234,6 @@ namespace RAA236100
 				// Exceptions are swallowed, so the checkboxes keep their previous state when the
 				// read fails.
 				ProjectData.SetProjectError(ex);
-				var myerr = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -252,7 +248,6 @@ namespace RAA236100
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				var myerr = ex;
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -576,7 +571,7 @@ namespace RAA236100
 				}
 			}
 			else {
-				// Test mode is entered before the dump and left afterwards. The exit at line 477
+				// Test mode is entered before the dump and left afterwards. The exit at the end
 				// runs whether or not the dump succeeded.
 				if (modGeneric.isEngineeringMode)
 					EnterTestMode(0);
@@ -623,7 +618,7 @@ namespace RAA236100
 					Array addrArray = i2c_addr;
 					// The adapter gets the slave address doubled, the 8-bit form. 0x30 becomes
 					// 0x60. Because of the checked cast, an address above 127 throws
-					// OverflowException at line 494.
+					// OverflowException where newI2Cslave is set.
 					modHID.status = modHID.HID.isilhid_writeI2C(newI2Cslave, bus_width, bus_num, ref dataArray, ref addrArray, false);
 					i2c_addr = (int[])addrArray;
 					data_test_mode = (int[])dataArray;
@@ -723,7 +718,7 @@ namespace RAA236100
 				do {
 					if (modHID.isHIDconnected) {
 						// Reads registers 0..255 one byte at a time from I2Ctestaddress. With the
-						// 5 ms pause on line 608, a full dump takes at least 256 × 5 ms = 1.28 s.
+						// 5 ms pause after each read, a full dump takes at least 256 × 5 ms = 1.28 s.
 						modGeneric.wordTemp = modGlobalSub.ReadI2C(modGeneric.I2Ctestaddress, 0, i, false, 1, false, false, false);
 						if (modHID.status == 0L)
 							modGeneric.dumpRegVal2D[i, 0] = modGeneric.wordTemp[0];
@@ -758,8 +753,7 @@ namespace RAA236100
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				var myerr = ex;
-				Interaction.MsgBox(myerr.Message + "\r\n" + myerr.Source + "\r\n" + myerr.StackTrace, MsgBoxStyle.OkOnly, null);
+				Interaction.MsgBox(ex.Message + "\r\n" + ex.Source + "\r\n" + ex.StackTrace, MsgBoxStyle.OkOnly, null);
 				ProjectData.ClearProjectError();
 			}
 		}

@@ -1,8 +1,6 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using static Microsoft.VisualBasic.Conversion;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace RAA236100
@@ -1278,9 +1276,6 @@ namespace RAA236100
 		private void btnCNTLBYTE_Click(object sender, EventArgs e)
 		{
 			int senderIndex = modSupport.getControlIndex(((Button)sender));
-			int[] bytVal = new int[1];
-			int[] ackWrite = new int[1];
-			
 			// Button 0 sends the checked bits with bit0 also set. Any other button sends the
 			// checked bits alone and waits myEEdelay instead of 20 ms. With nothing checked, only
 			// button 0 still writes, and it sends just 0x01.
@@ -1372,7 +1367,6 @@ namespace RAA236100
 		private void trkBarBUCK_Scroll(object sender, EventArgs e)
 		{
 			modGeneric.wordTemp = new byte[1];
-			int index;
 			string myName = "";
 			bool myMemory = false;
 
@@ -1385,12 +1379,10 @@ namespace RAA236100
 			// control.
 			if (tkbTemp.Name.Contains("Active_BUCK1"))
 			{
-				index = 0x21;
 				myName = "numUpDnVoActive_BUCK1";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK1"))
 			{
-				index = 0x22;
 				myName = "numUpDnVoSleep_BUCK1";
 				myMemory = true;
 			}
@@ -1398,12 +1390,10 @@ namespace RAA236100
 
 			if (tkbTemp.Name.Contains("Active_BUCK2"))
 			{
-				index = 0x28;
 				myName = "numUpDnVoActive_BUCK2";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK2"))
 			{
-				index = 0x29;
 				myName = "numUpDnVoSleep_BUCK2";
 				myMemory = true;
 			}
@@ -1411,12 +1401,10 @@ namespace RAA236100
 
 			if (tkbTemp.Name.Contains("Active_BUCK3"))
 			{
-				index = 0x2F;
 				myName = "numUpDnVoActive_BUCK3";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK3"))
 			{
-				index = 0x30;
 				myName = "numUpDnVoSleep_BUCK3";
 				myMemory = true;
 			}
@@ -1424,12 +1412,10 @@ namespace RAA236100
 
 			if (tkbTemp.Name.Contains("Active_BUCK4"))
 			{
-				index = 0x36;
 				myName = "numUpDnVoActive_BUCK4";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK4"))
 			{
-				index = 0x37;
 				myName = "numUpDnVoSleep_BUCK4";
 				myMemory = true;
 			}
@@ -1437,12 +1423,10 @@ namespace RAA236100
 
 			if (tkbTemp.Name.Contains("Active_BUCK5"))
 			{
-				index = 0x3D;
 				myName = "numUpDnVoActive_BUCK5";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK5"))
 			{
-				index = 0x3E;
 				myName = "numUpDnVoSleep_BUCK5";
 				myMemory = true;
 			}
@@ -1450,17 +1434,14 @@ namespace RAA236100
 
 			if (tkbTemp.Name.Contains("Active_BUCK6"))
 			{
-				index = 0x44;
 				myName = "numUpDnVoActive_BUCK6";
 			}
 			if (tkbTemp.Name.Contains("Sleep_BUCK6"))
 			{
-				index = 0x45;
 				myName = "numUpDnVoSleep_BUCK6";
 				myMemory = true;
 			}
 
-			bool preventTrkBar = false;
 			//check it's within the range
 			((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value = Conversions.ToInteger(Interaction.IIf((((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value > ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum), ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Maximum, ((TrackBar)modSupport.getControlFromName(this, tkbTemp.Name)).Value));
 			//check it is also less than the current numupdwn value - since tricky with jitter

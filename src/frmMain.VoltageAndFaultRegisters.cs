@@ -10,36 +10,31 @@ namespace RAA236100
 		private void trkBarBUCK2_Scroll(object sender, EventArgs e)
 		{
 			modGeneric.wordTemp = new byte[1];
-			int regIndex;
 			string txt = "";
-			bool bool_down = false;
+			bool isDVS0 = false;
 			int ctrlIndex = modSupport.getControlIndex((TrackBar)sender);
 			TrackBar trackBar = (TrackBar)sender;
 			if (trackBar.Name.Contains("Setting1_BUCK1"))
 			{
-				regIndex = 4;
 				txt = "numUpDnVoSetting1_BUCK1";
 			}
 			if (trackBar.Name.Contains("Setting0_BUCK1"))
 			{
-				regIndex = 5;
 				txt = "numUpDnVoSetting0_BUCK1";
-				bool_down = true;
+				isDVS0 = true;
 			}
-            bool preventTrkBar = false;
 			((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value = Conversions.ToInteger(Interaction.IIf(((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value>((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value));
 			((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value = Conversions.ToInteger(Interaction.IIf(((NumericUpDown) modSupport.getControlFromName(this, txt)).Value>((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value));
 			modGeneric.preventTrkBar = false;
 			((NumericUpDown) modSupport.getControlFromName(this, txt)).Value = Conversions.ToDecimal(((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value);
-			this.Calc_VoBUCK(ctrlIndex, bool_down);
+			this.Calc_VoBUCK(ctrlIndex, isDVS0);
 		}
 		private void NumUpDnBUCK2_ValueChanged(object sender, EventArgs e)
 		{
 			modGeneric.wordTemp = new byte[1];
 			int regIndex = 0;
 			string txt = "";
-			bool bool_down = false;
-			string txtVoSetting = "Setting1_BUCK";
+			bool isDVS0 = false;
 			int ctrlIndex = modSupport.getControlIndex((NumericUpDown)sender);
 			NumericUpDown numUpDn = (NumericUpDown)sender;
 			if (numUpDn.Name.Contains("Setting1_BUCK1"))
@@ -51,27 +46,24 @@ namespace RAA236100
 			{
 				regIndex = 5;
 				txt = "trkBarVoSetting0_BUCK1";
-				bool_down = true;
+				isDVS0 = true;
 			}
-			if (bool_down)
-				txtVoSetting = "Setting0_BUCK";
 			((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value = Conversions.ToDecimal(Interaction.IIf(!Versioned.IsNumeric(((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value), 0, ((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value));
 			((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value = Conversions.ToDecimal(Interaction.IIf(((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value> ((TrackBar) modSupport.getControlFromName(this, txt)).Maximum, ((TrackBar) modSupport.getControlFromName(this, txt)).Maximum, ((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value));
 			((TrackBar) modSupport.getControlFromName(this, txt)).Value = checked((int) Math.Round(Conversion.Val(((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value)));
-			this.Calc_VoBUCK(ctrlIndex, bool_down);
-			bool Isset16bit = false;
-			var array = new int[1];
+			this.Calc_VoBUCK(ctrlIndex, isDVS0);
+			bool autoWrite = false;
 			modGeneric.wordTemp = new byte[1];
-			if (!bool_down && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting1_BUCK" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
-				Isset16bit = true;
-			else if (bool_down && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting0_BUCK" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
-				Isset16bit = true;
+			if (!isDVS0 && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting1_BUCK" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
+				autoWrite = true;
+			else if (isDVS0 && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting0_BUCK" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
+				autoWrite = true;
 
 			if (!modGeneric.preventTrkBar)
 			{
 				modGeneric.wordTemp = (byte[]) ValueSetRegVoBUCK2(numUpDn);
 				modGeneric.RegVal2D[regIndex, 0] = modGeneric.wordTemp[0];
-				if (Isset16bit)
+				if (autoWrite)
 					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, regIndex, 0, modGeneric.RegVal2D[regIndex, 0], false, false, false, false, false, 0, 30, false, false);
 
 				else
@@ -136,7 +128,6 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.preventTrkBar = true;
 			UpdateDisplay_RegVoBUCK2(array, regIndex);
@@ -173,7 +164,7 @@ namespace RAA236100
 		{
 			modGeneric.wordTemp = new byte[1];
 			int regIndex = 0;
-			bool bool_down = false;
+			bool isDVS0 = false;
 			int ctrlIndex = modSupport.getControlIndex((NumericUpDown)sender);
 			NumericUpDown numUpDn = (NumericUpDown)sender;
 			if (numUpDn.Name.Contains("Setting1_BUBO1"))
@@ -181,9 +172,9 @@ namespace RAA236100
 			if (numUpDn.Name.Contains("Setting0_BUBO1"))
 			{
 				regIndex = 7;
-				bool_down = true;
+				isDVS0 = true;
 			}
-			this.Calc_VoBUBO(ctrlIndex, bool_down);
+			this.Calc_VoBUBO(ctrlIndex, isDVS0);
 			// No slider and no auto-write: the byte is only cached, unless a read is redrawing.
 			if (!modGeneric.preventTrkBar)
 			{
@@ -227,30 +218,26 @@ namespace RAA236100
 		private void trkBarLDO_Scroll(object sender, EventArgs e)
 		{
 			modGeneric.wordTemp = new byte[1];
-			int regIndex;
 			string txt = "";
-			bool bool_down = false;
+			bool isDVS0 = false;
 			int ctrlIndex = modSupport.getControlIndex((TrackBar)sender);
 			TrackBar trackBar = (TrackBar)sender;
 			if (trackBar.Name.Contains("Setting1_LDO1"))
 			{
-				regIndex = 3;
 				txt = "numUpDnVoSetting1_LDO1";
 			}
-			bool preventTrkBar = false;
 			((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value = Conversions.ToInteger(Interaction.IIf(((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value> ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value));
 			((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value = Conversions.ToInteger(Interaction.IIf(((NumericUpDown) modSupport.getControlFromName(this, txt)).Value> ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Maximum, ((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value));
 			modGeneric.preventTrkBar = false;
 			((NumericUpDown) modSupport.getControlFromName(this, txt)).Value = Conversions.ToDecimal(((TrackBar) modSupport.getControlFromName(this, trackBar.Name)).Value);
-			this.Calc_VoLDO(ctrlIndex, bool_down);
+			this.Calc_VoLDO(ctrlIndex, isDVS0);
 		}
 		private void NumUpDnLDO_ValueChanged(object sender, EventArgs e)
 		{
 			modGeneric.wordTemp = new byte[1];
 			int regIndex = 0;
 			string txt = "";
-			bool bool_down = false;
-			string txtVoSetting = "Setting1_LDO";
+			bool isDVS0 = false;
 			int ctrlIndex = modSupport.getControlIndex((NumericUpDown)sender);
 			NumericUpDown numUpDn = (NumericUpDown)sender;
 			if (numUpDn.Name.Contains("Setting1_LDO1"))
@@ -262,18 +249,17 @@ namespace RAA236100
 				((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value));
 			((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value = Conversions.ToDecimal(Interaction.IIf(((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value> ((TrackBar) modSupport.getControlFromName(this, txt)).Maximum, ((TrackBar) modSupport.getControlFromName(this, txt)).Maximum, ((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value));
 			((TrackBar) modSupport.getControlFromName(this, txt)).Value = checked((int) Math.Round(Conversion.Val(((NumericUpDown) modSupport.getControlFromName(this, numUpDn.Name)).Value)));
-			this.Calc_VoLDO(ctrlIndex, bool_down);
-			Boolean Isset16bit = false;
-			var array = new int[1];
+			this.Calc_VoLDO(ctrlIndex, isDVS0);
+			Boolean autoWrite = false;
 			modGeneric.wordTemp = new byte[1];
-			if (!bool_down && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting1_LDO" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
-				Isset16bit = true;
+			if (!isDVS0 && ((CheckBox) modSupport.getControlFromName(this, "chkAutoWrite_VoSetting1_LDO" + Conversions.ToString(ctrlIndex))).CheckState == CheckState.Checked)
+				autoWrite = true;
 
 			if (!modGeneric.preventTrkBar)
 			{
 				modGeneric.wordTemp = (byte[]) ValueSetRegVoLDO(numUpDn);
 				modGeneric.RegVal2D[regIndex, 0] = modGeneric.wordTemp[0];
-				if (Isset16bit)
+				if (autoWrite)
 					modGlobalSub.WriteI2C(modGeneric.I2Caddress, 0, 0, regIndex, 0, modGeneric.RegVal2D[regIndex, 0], false, false, false, false, false, 0, 30, false, false);
                 else
                 { }
@@ -328,7 +314,6 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.preventTrkBar = true;
 			UpdateDisplay_RegVoLDO(array, regIndex);
@@ -410,7 +395,6 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg8(array, regIndex);
@@ -536,7 +520,6 @@ namespace RAA236100
 		public void btnWriteH09_Click(object sender, EventArgs e)
 		{
 			var array = new int[1];
-			Button button = (Button) sender;
 			int ctrlIndex = modSupport.getControlIndex((Button)sender);
 			int regIndex = ctrlIndex;
 		    array[0] = modGeneric.RegVal2D[regIndex, 0];
@@ -547,9 +530,7 @@ namespace RAA236100
 		public void btnReadH09_Click(object sender, EventArgs e)
 		{
 			byte[] array;
-			Button button = (Button) sender;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg9(array, regIndex);
@@ -560,7 +541,6 @@ namespace RAA236100
 		{
 			byte[] bytes = data_bytes;
 			ProcessControlsFaultReport(gboxFAULTREPORT, bytes);
-		    byte ua;
 		}
 
 		private void ProcessControlsFaultReport(System.Windows.Forms.Control ctrlContainer, byte[] data_bytes)
@@ -568,10 +548,9 @@ namespace RAA236100
 			byte[] bytes = data_bytes;
 			foreach (System.Windows.Forms.Control ctrl in ctrlContainer.Controls)
 			{
-				var objCtrl = ctrl;
-				if (objCtrl is Button)
+				if (ctrl is Button)
 				{
-					Button button = (Button) objCtrl;
+					Button button = (Button) ctrl;
 					if (button.Name.Contains("btnFAULT_REPORT"))
 					{
 						var int_bit = modSupport.getControlIndex(button);
@@ -579,51 +558,45 @@ namespace RAA236100
 						if ((bytes[0] & bit_set) == 0)
 							if (modGeneric.variant_923200 != 0)
 							{
-								Button button1 = button;
-								button1.Text = "LOW";
-								button1.BackColor = Color.Lime;
+								button.Text = "LOW";
+								button.BackColor = Color.Lime;
 
 							}
 						    else if (button.Name.Contains("3"))
 						    {
-						        Button button1 = button;
-						        button1.Text = "LOW";
-						        button1.BackColor = Color.Khaki;
+						        button.Text = "LOW";
+						        button.BackColor = Color.Khaki;
 
 						    }
                             else
 						    {
-						        Button button2 = button;
-						        button2.Text = "LOW";
-						        button2.BackColor = Color.Lime;
+						        button.Text = "LOW";
+						        button.BackColor = Color.Lime;
 						    }
                         else if ((bytes[0] & bit_set) == bit_set)
 							if (modGeneric.variant_923200 != 0)
 							{
-								Button button1 = button;
-								button1.Text = "HIGH";
-								button1.BackColor = Color.Red;
+								button.Text = "HIGH";
+								button.BackColor = Color.Red;
 							}
 
 						    else if (button.Name.Contains("3"))
 						    {
-						        Button button3 = button;
-						        button3.Text = "HIGH";
-						        button3.BackColor = Color.DarkKhaki;
+						        button.Text = "HIGH";
+						        button.BackColor = Color.DarkKhaki;
 						    }
 						    else
 						    {
-						        Button button4 = button;
-						        button4.Text = "HIGH";
-						        button4.BackColor = Color.Red;
+						        button.Text = "HIGH";
+						        button.BackColor = Color.Red;
 						    }
                             else
 						{
 						}
 					}
 				}
-				if (objCtrl.HasChildren)
-					ProcessControlsFaultReport(objCtrl, bytes);
+				if (ctrl.HasChildren)
+					ProcessControlsFaultReport(ctrl, bytes);
 			}
 		}
 
@@ -648,7 +621,6 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg10(array, regIndex);
@@ -727,7 +699,6 @@ namespace RAA236100
 		{
 			byte[] array;
 			int regIndex = modSupport.getControlIndex((Button)sender);
-			int index = regIndex;
 			array = modGlobalSub.ReadI2C(modGeneric.I2Caddress, 0, regIndex, false, 1, false, false, false);
 			modGeneric.RegVal2D[regIndex, 0] = array[0];
 			UpdateDisplay_Reg11(array, regIndex);

@@ -1,17 +1,11 @@
 using System;
-using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
-using System.Media;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
-using System.Security.Principal;
-using isilhid;
 namespace RAA236100
 {
     public partial class frmMain : System.Windows.Forms.Form
@@ -818,7 +812,6 @@ namespace RAA236100
             modGeneric.ReportSize = checked((byte)modHID.HID.isilhid_getReportSize());
 
             //-- HID (USB) Setup
-            bool HIDconnected = true;
             Form myMessageHandle = this;
             // register the form handle with the USB notifications
             modHID.registerfordevicenotifications(ref myMessageHandle);
@@ -925,8 +918,6 @@ namespace RAA236100
                 // reply is handled in UpdateDisplay_RegMaster_SPMIFrequency.
                 modGeneric.preventUART = true;
                 int reg1 = 0x10;
-                int[] data = new int[1];
-                data[0] = cboSPMIfreq.SelectedIndex + 1;
                 modGeneric.doSPMI.CMD_get_config(checked((byte)reg1));
             }
             else
@@ -997,7 +988,6 @@ namespace RAA236100
         {
             if (cboInterfaceSel.SelectedIndex == 1)
             {
-                int reg1 = 0x16;
                 // Takes the latency from the loaded register image at 0x103. This fires the change
                 // handler, so the value is written to the device unless the echo guard is still
                 // set.
@@ -1016,7 +1006,6 @@ namespace RAA236100
                 // UpdateDisplay_RegMaster_ReadLatency.
                 modGeneric.preventUART = true;
                 int reg1 = 0x16;
-                int[] data = new int[1];
                 modGeneric.doSPMI.CMD_get_config(checked((byte)reg1));
             }
             else

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -6,7 +5,7 @@ using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
-    /// <summary>Issue 3: register, GPIO and manual transfers through the adapter layer.</summary>
+    /// <summary>Register, GPIO and manual transfers through the adapter layer.</summary>
     public class AdapterTests : ChipTest
     {
         /// <summary>Fills the Console tab's manual address, register and data boxes.</summary>

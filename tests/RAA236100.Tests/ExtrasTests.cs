@@ -6,7 +6,7 @@ using Xunit;
 
 namespace RAA236100.Tests
 {
-    /// <summary>The Test/Trim window (frmExtras) and the About box (issue 7).</summary>
+    /// <summary>The Test/Trim window (frmExtras) and the About box.</summary>
     public class ExtrasTests : IDisposable
     {
         frmMain form = Ui.NewMain();

@@ -8,7 +8,7 @@ using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
-    /// <summary>Issue 5: registers 0x01, 0x06/0x07, 0x81/0x82, 0x86, 0x88, File Open, address find and sweep.</summary>
+    /// <summary>Registers 0x01, 0x06/0x07, 0x81/0x82, 0x86, 0x88, File Open, address find and sweep.</summary>
     public class FileAndAddressTests : ChipTest
     {
         [Theory]

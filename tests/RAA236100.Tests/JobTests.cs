@@ -8,7 +8,7 @@ using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
-    /// <summary>One test a job of the main window (issue 8), then the rules those jobs rest on.</summary>
+    /// <summary>The main window's jobs, each as a user runs it, then the rules those jobs rest on.</summary>
     public class JobTests
     {
         frmMain form = Ui.NewMain();

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -6,7 +5,7 @@ using static RAA236100.Tests.Ui;
 
 namespace RAA236100.Tests
 {
-    /// <summary>Issue 4: the register editors on the left panel, Read All and Write All.</summary>
+    /// <summary>The register editors on the left panel, Read All and Write All.</summary>
     public class RegisterTests : ChipTest
     {
         /// <summary>What a control shows: a combo's index, an up-down's value, a button's text and colour.</summary>

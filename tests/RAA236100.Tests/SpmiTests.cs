@@ -1,10 +1,9 @@
-using System;
 using System.Windows.Forms;
 using Xunit;
 
 namespace RAA236100.Tests
 {
-    /// <summary>Issue 6: SPMI commands through clsSPMI and the stand-in's SPMI master.</summary>
+    /// <summary>SPMI commands through clsSPMI and the stand-in's SPMI master.</summary>
     public class SpmiTests : ChipTest
     {
         static frmMain SpmiMain()
