@@ -16,16 +16,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_2 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_2 != null)
                 {
-                    _cboREPORTbuckmode_2.SelectedIndexChanged -= value_2;
+                    _cboREPORTbuckmode_2.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_2 = value;
                 if (_cboREPORTbuckmode_2 != null)
                 {
-                    _cboREPORTbuckmode_2.SelectedIndexChanged += value_2;
+                    _cboREPORTbuckmode_2.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -68,16 +68,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_3 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_3 != null)
                 {
-                    _cboREPORTbuckmode_3.SelectedIndexChanged -= value_3;
+                    _cboREPORTbuckmode_3.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_3 = value;
                 if (_cboREPORTbuckmode_3 != null)
                 {
-                    _cboREPORTbuckmode_3.SelectedIndexChanged += value_3;
+                    _cboREPORTbuckmode_3.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -120,16 +120,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_4 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_4 != null)
                 {
-                    _cboREPORTbuckmode_4.SelectedIndexChanged -= value_4;
+                    _cboREPORTbuckmode_4.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_4 = value;
                 if (_cboREPORTbuckmode_4 != null)
                 {
-                    _cboREPORTbuckmode_4.SelectedIndexChanged += value_4;
+                    _cboREPORTbuckmode_4.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -172,16 +172,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_5 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_5 != null)
                 {
-                    _cboREPORTbuckmode_5.SelectedIndexChanged -= value_5;
+                    _cboREPORTbuckmode_5.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_5 = value;
                 if (_cboREPORTbuckmode_5 != null)
                 {
-                    _cboREPORTbuckmode_5.SelectedIndexChanged += value_5;
+                    _cboREPORTbuckmode_5.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -224,16 +224,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_6 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_6 != null)
                 {
-                    _cboREPORTbuckmode_6.SelectedIndexChanged -= value_6;
+                    _cboREPORTbuckmode_6.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_6 = value;
                 if (_cboREPORTbuckmode_6 != null)
                 {
-                    _cboREPORTbuckmode_6.SelectedIndexChanged += value_6;
+                    _cboREPORTbuckmode_6.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -276,16 +276,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_7 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboREPORTbuckmode_7 != null)
                 {
-                    _cboREPORTbuckmode_7.SelectedIndexChanged -= value_7;
+                    _cboREPORTbuckmode_7.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboREPORTbuckmode_7 = value;
                 if (_cboREPORTbuckmode_7 != null)
                 {
-                    _cboREPORTbuckmode_7.SelectedIndexChanged += value_7;
+                    _cboREPORTbuckmode_7.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -314,16 +314,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_129 = new global::System.EventHandler(btnReadMPIOstate_Click);
+                var eventHandler = new global::System.EventHandler(btnReadMPIOstate_Click);
                 if (_btnRead129 != null)
                 {
-                    _btnRead129.Click -= value_129;
+                    _btnRead129.Click -= eventHandler;
                 }
 
                 _btnRead129 = value;
                 if (_btnRead129 != null)
                 {
-                    _btnRead129.Click += value_129;
+                    _btnRead129.Click += eventHandler;
                 }
             }
         }
@@ -366,16 +366,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_0 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_0 != null)
                 {
-                    _cboINPUTpinstatus_0.SelectedIndexChanged -= value_0;
+                    _cboINPUTpinstatus_0.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_0 = value;
                 if (_cboINPUTpinstatus_0 != null)
                 {
-                    _cboINPUTpinstatus_0.SelectedIndexChanged += value_0;
+                    _cboINPUTpinstatus_0.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -418,16 +418,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_1 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_1 != null)
                 {
-                    _cboINPUTpinstatus_1.SelectedIndexChanged -= value_1;
+                    _cboINPUTpinstatus_1.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_1 = value;
                 if (_cboINPUTpinstatus_1 != null)
                 {
-                    _cboINPUTpinstatus_1.SelectedIndexChanged += value_1;
+                    _cboINPUTpinstatus_1.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -470,16 +470,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_2 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_2 != null)
                 {
-                    _cboINPUTpinstatus_2.SelectedIndexChanged -= value_2;
+                    _cboINPUTpinstatus_2.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_2 = value;
                 if (_cboINPUTpinstatus_2 != null)
                 {
-                    _cboINPUTpinstatus_2.SelectedIndexChanged += value_2;
+                    _cboINPUTpinstatus_2.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -522,16 +522,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_3 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_3 != null)
                 {
-                    _cboINPUTpinstatus_3.SelectedIndexChanged -= value_3;
+                    _cboINPUTpinstatus_3.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_3 = value;
                 if (_cboINPUTpinstatus_3 != null)
                 {
-                    _cboINPUTpinstatus_3.SelectedIndexChanged += value_3;
+                    _cboINPUTpinstatus_3.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -574,16 +574,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_4 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_4 != null)
                 {
-                    _cboINPUTpinstatus_4.SelectedIndexChanged -= value_4;
+                    _cboINPUTpinstatus_4.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_4 = value;
                 if (_cboINPUTpinstatus_4 != null)
                 {
-                    _cboINPUTpinstatus_4.SelectedIndexChanged += value_4;
+                    _cboINPUTpinstatus_4.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -626,16 +626,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_5 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_5 != null)
                 {
-                    _cboINPUTpinstatus_5.SelectedIndexChanged -= value_5;
+                    _cboINPUTpinstatus_5.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_5 = value;
                 if (_cboINPUTpinstatus_5 != null)
                 {
-                    _cboINPUTpinstatus_5.SelectedIndexChanged += value_5;
+                    _cboINPUTpinstatus_5.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -678,16 +678,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_6 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_6 != null)
                 {
-                    _cboINPUTpinstatus_6.SelectedIndexChanged -= value_6;
+                    _cboINPUTpinstatus_6.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_6 = value;
                 if (_cboINPUTpinstatus_6 != null)
                 {
-                    _cboINPUTpinstatus_6.SelectedIndexChanged += value_6;
+                    _cboINPUTpinstatus_6.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -730,16 +730,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_7 = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegMPIOState_SelectedIndexChanged);
                 if (_cboINPUTpinstatus_7 != null)
                 {
-                    _cboINPUTpinstatus_7.SelectedIndexChanged -= value_7;
+                    _cboINPUTpinstatus_7.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboINPUTpinstatus_7 = value;
                 if (_cboINPUTpinstatus_7 != null)
                 {
-                    _cboINPUTpinstatus_7.SelectedIndexChanged += value_7;
+                    _cboINPUTpinstatus_7.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -768,16 +768,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_5 = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
                 if (_cboSS_PFMAM_BUCK5 != null)
                 {
-                    _cboSS_PFMAM_BUCK5.SelectedIndexChanged -= value_5;
+                    _cboSS_PFMAM_BUCK5.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboSS_PFMAM_BUCK5 = value;
                 if (_cboSS_PFMAM_BUCK5 != null)
                 {
-                    _cboSS_PFMAM_BUCK5.SelectedIndexChanged += value_5;
+                    _cboSS_PFMAM_BUCK5.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -806,16 +806,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_6 = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
                 if (_cboSS_PFMAM_BUCK6 != null)
                 {
-                    _cboSS_PFMAM_BUCK6.SelectedIndexChanged -= value_6;
+                    _cboSS_PFMAM_BUCK6.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboSS_PFMAM_BUCK6 = value;
                 if (_cboSS_PFMAM_BUCK6 != null)
                 {
-                    _cboSS_PFMAM_BUCK6.SelectedIndexChanged += value_6;
+                    _cboSS_PFMAM_BUCK6.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -844,16 +844,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_7 = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
                 if (_cboSS_PWM_AM != null)
                 {
-                    _cboSS_PWM_AM.SelectedIndexChanged -= value_7;
+                    _cboSS_PWM_AM.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboSS_PWM_AM = value;
                 if (_cboSS_PWM_AM != null)
                 {
-                    _cboSS_PWM_AM.SelectedIndexChanged += value_7;
+                    _cboSS_PWM_AM.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -882,16 +882,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_134 = new global::System.EventHandler(btnReadH86_Click);
+                var eventHandler = new global::System.EventHandler(btnReadH86_Click);
                 if (_btnRead134 != null)
                 {
-                    _btnRead134.Click -= value_134;
+                    _btnRead134.Click -= eventHandler;
                 }
 
                 _btnRead134 = value;
                 if (_btnRead134 != null)
                 {
-                    _btnRead134.Click += value_134;
+                    _btnRead134.Click += eventHandler;
                 }
             }
         }
@@ -906,16 +906,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_134 = new global::System.EventHandler(btnWriteH86_Click);
+                var eventHandler = new global::System.EventHandler(btnWriteH86_Click);
                 if (_btnWrite134 != null)
                 {
-                    _btnWrite134.Click -= value_134;
+                    _btnWrite134.Click -= eventHandler;
                 }
 
                 _btnWrite134 = value;
                 if (_btnWrite134 != null)
                 {
-                    _btnWrite134.Click += value_134;
+                    _btnWrite134.Click += eventHandler;
                 }
             }
         }
@@ -930,16 +930,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_6 = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegH86_SelectedIndexChanged);
                 if (_cboSS_FreqSS != null)
                 {
-                    _cboSS_FreqSS.SelectedIndexChanged -= value_6;
+                    _cboSS_FreqSS.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboSS_FreqSS = value;
                 if (_cboSS_FreqSS != null)
                 {
-                    _cboSS_FreqSS.SelectedIndexChanged += value_6;
+                    _cboSS_FreqSS.SelectedIndexChanged += eventHandler;
                 }
             }
         }
@@ -982,16 +982,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_136 = new global::System.EventHandler(btnReadH88_Click);
+                var eventHandler = new global::System.EventHandler(btnReadH88_Click);
                 if (_btnRead136 != null)
                 {
-                    _btnRead136.Click -= value_136;
+                    _btnRead136.Click -= eventHandler;
                 }
 
                 _btnRead136 = value;
                 if (_btnRead136 != null)
                 {
-                    _btnRead136.Click += value_136;
+                    _btnRead136.Click += eventHandler;
                 }
             }
         }
@@ -1006,16 +1006,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_136 = new global::System.EventHandler(btnWriteH88_Click);
+                var eventHandler = new global::System.EventHandler(btnWriteH88_Click);
                 if (_btnWrite136 != null)
                 {
-                    _btnWrite136.Click -= value_136;
+                    _btnWrite136.Click -= eventHandler;
                 }
 
                 _btnWrite136 = value;
                 if (_btnWrite136 != null)
                 {
-                    _btnWrite136.Click += value_136;
+                    _btnWrite136.Click += eventHandler;
                 }
             }
         }
@@ -1030,16 +1030,16 @@ namespace RAA236100
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                var value_5 = new global::System.EventHandler(cboRegH88_SelectedIndexChanged);
+                var eventHandler = new global::System.EventHandler(cboRegH88_SelectedIndexChanged);
                 if (_cboSS_PWM_MOD != null)
                 {
-                    _cboSS_PWM_MOD.SelectedIndexChanged -= value_5;
+                    _cboSS_PWM_MOD.SelectedIndexChanged -= eventHandler;
                 }
 
                 _cboSS_PWM_MOD = value;
                 if (_cboSS_PWM_MOD != null)
                 {
-                    _cboSS_PWM_MOD.SelectedIndexChanged += value_5;
+                    _cboSS_PWM_MOD.SelectedIndexChanged += eventHandler;
                 }
             }
         }

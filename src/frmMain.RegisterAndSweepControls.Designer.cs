@@ -12,14 +12,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboEn_Dchg_LDO = this._cboEn_Dchg_LDO;
-                if (cboEn_Dchg_LDO != null)
-                    cboEn_Dchg_LDO.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboEn_Dchg_LDO != null)
+                    this._cboEn_Dchg_LDO.SelectedIndexChanged -= eventHandler;
                 this._cboEn_Dchg_LDO = value;
-                cboEn_Dchg_LDO = this._cboEn_Dchg_LDO;
-                if (cboEn_Dchg_LDO != null)
-                    cboEn_Dchg_LDO.SelectedIndexChanged += value2;
+                if (this._cboEn_Dchg_LDO != null)
+                    this._cboEn_Dchg_LDO.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label445
@@ -43,14 +41,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboEn_Dchg_BUCK = this._cboEn_Dchg_BUCK;
-                if (cboEn_Dchg_BUCK != null)
-                    cboEn_Dchg_BUCK.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboEn_Dchg_BUCK != null)
+                    this._cboEn_Dchg_BUCK.SelectedIndexChanged -= eventHandler;
                 this._cboEn_Dchg_BUCK = value;
-                cboEn_Dchg_BUCK = this._cboEn_Dchg_BUCK;
-                if (cboEn_Dchg_BUCK != null)
-                    cboEn_Dchg_BUCK.SelectedIndexChanged += value2;
+                if (this._cboEn_Dchg_BUCK != null)
+                    this._cboEn_Dchg_BUCK.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label451
@@ -74,14 +70,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboVSEL_Assignment = this._cboVSEL_Assignment;
-                if (cboVSEL_Assignment != null)
-                    cboVSEL_Assignment.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboVSEL_Assignment != null)
+                    this._cboVSEL_Assignment.SelectedIndexChanged -= eventHandler;
                 this._cboVSEL_Assignment = value;
-                cboVSEL_Assignment = this._cboVSEL_Assignment;
-                if (cboVSEL_Assignment != null)
-                    cboVSEL_Assignment.SelectedIndexChanged += value2;
+                if (this._cboVSEL_Assignment != null)
+                    this._cboVSEL_Assignment.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label459
@@ -105,14 +99,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboSDA_SR = this._cboSDA_SR2;
-                if (cboSDA_SR != null)
-                    cboSDA_SR.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboSDA_SR2 != null)
+                    this._cboSDA_SR2.SelectedIndexChanged -= eventHandler;
                 this._cboSDA_SR2 = value;
-                cboSDA_SR = this._cboSDA_SR2;
-                if (cboSDA_SR != null)
-                    cboSDA_SR.SelectedIndexChanged += value2;
+                if (this._cboSDA_SR2 != null)
+                    this._cboSDA_SR2.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label461
@@ -136,14 +128,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboSetVDD_I2C = this._cboSetVDD_I2C2;
-                if (cboSetVDD_I2C != null)
-                    cboSetVDD_I2C.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboSetVDD_I2C2 != null)
+                    this._cboSetVDD_I2C2.SelectedIndexChanged -= eventHandler;
                 this._cboSetVDD_I2C2 = value;
-                cboSetVDD_I2C = this._cboSetVDD_I2C2;
-                if (cboSetVDD_I2C != null)
-                    cboSetVDD_I2C.SelectedIndexChanged += value2;
+                if (this._cboSetVDD_I2C2 != null)
+                    this._cboSetVDD_I2C2.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label462
@@ -167,14 +157,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnReadH0E_Click);
-                global::System.Windows.Forms.Button btnRead = this._btnRead14;
-                if (btnRead != null)
-                    btnRead.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnReadH0E_Click);
+                if (this._btnRead14 != null)
+                    this._btnRead14.Click -= eventHandler;
                 this._btnRead14 = value;
-                btnRead = this._btnRead14;
-                if (btnRead != null)
-                    btnRead.Click += value2;
+                if (this._btnRead14 != null)
+                    this._btnRead14.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Button btnWrite14
@@ -186,14 +174,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnWriteH0E_Click);
-                global::System.Windows.Forms.Button btnWrite = this._btnWrite14;
-                if (btnWrite != null)
-                    btnWrite.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnWriteH0E_Click);
+                if (this._btnWrite14 != null)
+                    this._btnWrite14.Click -= eventHandler;
                 this._btnWrite14 = value;
-                btnWrite = this._btnWrite14;
-                if (btnWrite != null)
-                    btnWrite.Click += value2;
+                if (this._btnWrite14 != null)
+                    this._btnWrite14.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.ComboBox cboVIN_ADC_READ
@@ -205,14 +191,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboVIN_ADC_READ = this._cboVIN_ADC_READ;
-                if (cboVIN_ADC_READ != null)
-                    cboVIN_ADC_READ.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0E_SelectedIndexChanged);
+                if (this._cboVIN_ADC_READ != null)
+                    this._cboVIN_ADC_READ.SelectedIndexChanged -= eventHandler;
                 this._cboVIN_ADC_READ = value;
-                cboVIN_ADC_READ = this._cboVIN_ADC_READ;
-                if (cboVIN_ADC_READ != null)
-                    cboVIN_ADC_READ.SelectedIndexChanged += value2;
+                if (this._cboVIN_ADC_READ != null)
+                    this._cboVIN_ADC_READ.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label466
@@ -248,14 +232,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUBO_Dis_Delay = this._cboBUBO_Dis_Delay;
-                if (cboBUBO_Dis_Delay != null)
-                    cboBUBO_Dis_Delay.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
+                if (this._cboBUBO_Dis_Delay != null)
+                    this._cboBUBO_Dis_Delay.SelectedIndexChanged -= eventHandler;
                 this._cboBUBO_Dis_Delay = value;
-                cboBUBO_Dis_Delay = this._cboBUBO_Dis_Delay;
-                if (cboBUBO_Dis_Delay != null)
-                    cboBUBO_Dis_Delay.SelectedIndexChanged += value2;
+                if (this._cboBUBO_Dis_Delay != null)
+                    this._cboBUBO_Dis_Delay.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label65
@@ -279,14 +261,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUCK_Dis_Delay = this._cboBUCK_Dis_Delay;
-                if (cboBUCK_Dis_Delay != null)
-                    cboBUCK_Dis_Delay.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
+                if (this._cboBUCK_Dis_Delay != null)
+                    this._cboBUCK_Dis_Delay.SelectedIndexChanged -= eventHandler;
                 this._cboBUCK_Dis_Delay = value;
-                cboBUCK_Dis_Delay = this._cboBUCK_Dis_Delay;
-                if (cboBUCK_Dis_Delay != null)
-                    cboBUCK_Dis_Delay.SelectedIndexChanged += value2;
+                if (this._cboBUCK_Dis_Delay != null)
+                    this._cboBUCK_Dis_Delay.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label66
@@ -310,14 +290,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboLDO_Dis_Delay = this._cboLDO_Dis_Delay;
-                if (cboLDO_Dis_Delay != null)
-                    cboLDO_Dis_Delay.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
+                if (this._cboLDO_Dis_Delay != null)
+                    this._cboLDO_Dis_Delay.SelectedIndexChanged -= eventHandler;
                 this._cboLDO_Dis_Delay = value;
-                cboLDO_Dis_Delay = this._cboLDO_Dis_Delay;
-                if (cboLDO_Dis_Delay != null)
-                    cboLDO_Dis_Delay.SelectedIndexChanged += value2;
+                if (this._cboLDO_Dis_Delay != null)
+                    this._cboLDO_Dis_Delay.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label433
@@ -341,14 +319,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnReadH0D_Click);
-                global::System.Windows.Forms.Button btnRead = this._btnRead13;
-                if (btnRead != null)
-                    btnRead.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnReadH0D_Click);
+                if (this._btnRead13 != null)
+                    this._btnRead13.Click -= eventHandler;
                 this._btnRead13 = value;
-                btnRead = this._btnRead13;
-                if (btnRead != null)
-                    btnRead.Click += value2;
+                if (this._btnRead13 != null)
+                    this._btnRead13.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Button btnWrite13
@@ -360,14 +336,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnWriteH0D_Click);
-                global::System.Windows.Forms.Button btnWrite = this._btnWrite13;
-                if (btnWrite != null)
-                    btnWrite.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnWriteH0D_Click);
+                if (this._btnWrite13 != null)
+                    this._btnWrite13.Click -= eventHandler;
                 this._btnWrite13 = value;
-                btnWrite = this._btnWrite13;
-                if (btnWrite != null)
-                    btnWrite.Click += value2;
+                if (this._btnWrite13 != null)
+                    this._btnWrite13.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.ComboBox cboBUBO_Entry_Bypass2
@@ -379,14 +353,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUBO_Entry_Bypass = this._cboBUBO_Entry_Bypass2;
-                if (cboBUBO_Entry_Bypass != null)
-                    cboBUBO_Entry_Bypass.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0D_SelectedIndexChanged);
+                if (this._cboBUBO_Entry_Bypass2 != null)
+                    this._cboBUBO_Entry_Bypass2.SelectedIndexChanged -= eventHandler;
                 this._cboBUBO_Entry_Bypass2 = value;
-                cboBUBO_Entry_Bypass = this._cboBUBO_Entry_Bypass2;
-                if (cboBUBO_Entry_Bypass != null)
-                    cboBUBO_Entry_Bypass.SelectedIndexChanged += value2;
+                if (this._cboBUBO_Entry_Bypass2 != null)
+                    this._cboBUBO_Entry_Bypass2.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label440
@@ -422,14 +394,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUBO_Slew_Mode = this._cboBUBO_Slew_Mode2;
-                if (cboBUBO_Slew_Mode != null)
-                    cboBUBO_Slew_Mode.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
+                if (this._cboBUBO_Slew_Mode2 != null)
+                    this._cboBUBO_Slew_Mode2.SelectedIndexChanged -= eventHandler;
                 this._cboBUBO_Slew_Mode2 = value;
-                cboBUBO_Slew_Mode = this._cboBUBO_Slew_Mode2;
-                if (cboBUBO_Slew_Mode != null)
-                    cboBUBO_Slew_Mode.SelectedIndexChanged += value2;
+                if (this._cboBUBO_Slew_Mode2 != null)
+                    this._cboBUBO_Slew_Mode2.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label434
@@ -453,14 +423,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUCK_Slew_Mode = this._cboBUCK_Slew_Mode;
-                if (cboBUCK_Slew_Mode != null)
-                    cboBUCK_Slew_Mode.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
+                if (this._cboBUCK_Slew_Mode != null)
+                    this._cboBUCK_Slew_Mode.SelectedIndexChanged -= eventHandler;
                 this._cboBUCK_Slew_Mode = value;
-                cboBUCK_Slew_Mode = this._cboBUCK_Slew_Mode;
-                if (cboBUCK_Slew_Mode != null)
-                    cboBUCK_Slew_Mode.SelectedIndexChanged += value2;
+                if (this._cboBUCK_Slew_Mode != null)
+                    this._cboBUCK_Slew_Mode.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label436
@@ -484,14 +452,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUBO_SR = this._cboBUBO_SR2;
-                if (cboBUBO_SR != null)
-                    cboBUBO_SR.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
+                if (this._cboBUBO_SR2 != null)
+                    this._cboBUBO_SR2.SelectedIndexChanged -= eventHandler;
                 this._cboBUBO_SR2 = value;
-                cboBUBO_SR = this._cboBUBO_SR2;
-                if (cboBUBO_SR != null)
-                    cboBUBO_SR.SelectedIndexChanged += value2;
+                if (this._cboBUBO_SR2 != null)
+                    this._cboBUBO_SR2.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label437
@@ -515,14 +481,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboBUCK_SR = this._cboBUCK_SR;
-                if (cboBUCK_SR != null)
-                    cboBUCK_SR.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
+                if (this._cboBUCK_SR != null)
+                    this._cboBUCK_SR.SelectedIndexChanged -= eventHandler;
                 this._cboBUCK_SR = value;
-                cboBUCK_SR = this._cboBUCK_SR;
-                if (cboBUCK_SR != null)
-                    cboBUCK_SR.SelectedIndexChanged += value2;
+                if (this._cboBUCK_SR != null)
+                    this._cboBUCK_SR.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label438
@@ -546,14 +510,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnReadH0B_Click);
-                global::System.Windows.Forms.Button btnRead = this._btnRead11;
-                if (btnRead != null)
-                    btnRead.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnReadH0B_Click);
+                if (this._btnRead11 != null)
+                    this._btnRead11.Click -= eventHandler;
                 this._btnRead11 = value;
-                btnRead = this._btnRead11;
-                if (btnRead != null)
-                    btnRead.Click += value2;
+                if (this._btnRead11 != null)
+                    this._btnRead11.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Button btnWrite11
@@ -565,14 +527,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnWriteH0B_Click);
-                global::System.Windows.Forms.Button btnWrite = this._btnWrite11;
-                if (btnWrite != null)
-                    btnWrite.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnWriteH0B_Click);
+                if (this._btnWrite11 != null)
+                    this._btnWrite11.Click -= eventHandler;
                 this._btnWrite11 = value;
-                btnWrite = this._btnWrite11;
-                if (btnWrite != null)
-                    btnWrite.Click += value2;
+                if (this._btnWrite11 != null)
+                    this._btnWrite11.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.ComboBox cboLDO_SR
@@ -584,14 +544,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboLDO_SR = this._cboLDO_SR;
-                if (cboLDO_SR != null)
-                    cboLDO_SR.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0B_SelectedIndexChanged);
+                if (this._cboLDO_SR != null)
+                    this._cboLDO_SR.SelectedIndexChanged -= eventHandler;
                 this._cboLDO_SR = value;
-                cboLDO_SR = this._cboLDO_SR;
-                if (cboLDO_SR != null)
-                    cboLDO_SR.SelectedIndexChanged += value2;
+                if (this._cboLDO_SR != null)
+                    this._cboLDO_SR.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label439
@@ -639,14 +597,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(numUpDnVIN_ADC_ValueChanged);
-                global::System.Windows.Forms.NumericUpDown numUpDnVIN_ADC = this._numUpDnVIN_ADC;
-                if (numUpDnVIN_ADC != null)
-                    numUpDnVIN_ADC.ValueChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(numUpDnVIN_ADC_ValueChanged);
+                if (this._numUpDnVIN_ADC != null)
+                    this._numUpDnVIN_ADC.ValueChanged -= eventHandler;
                 this._numUpDnVIN_ADC = value;
-                numUpDnVIN_ADC = this._numUpDnVIN_ADC;
-                if (numUpDnVIN_ADC != null)
-                    numUpDnVIN_ADC.ValueChanged += value2;
+                if (this._numUpDnVIN_ADC != null)
+                    this._numUpDnVIN_ADC.ValueChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Button btnRead10
@@ -658,14 +614,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnReadH0A_Click);
-                global::System.Windows.Forms.Button btnRead = this._btnRead10;
-                if (btnRead != null)
-                    btnRead.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnReadH0A_Click);
+                if (this._btnRead10 != null)
+                    this._btnRead10.Click -= eventHandler;
                 this._btnRead10 = value;
-                btnRead = this._btnRead10;
-                if (btnRead != null)
-                    btnRead.Click += value2;
+                if (this._btnRead10 != null)
+                    this._btnRead10.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.GroupBox gBoxREG0x0F
@@ -689,14 +643,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboInput_CL_BUBO = this._cboInput_CL_BUBO;
-                if (cboInput_CL_BUBO != null)
-                    cboInput_CL_BUBO.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
+                if (this._cboInput_CL_BUBO != null)
+                    this._cboInput_CL_BUBO.SelectedIndexChanged -= eventHandler;
                 this._cboInput_CL_BUBO = value;
-                cboInput_CL_BUBO = this._cboInput_CL_BUBO;
-                if (cboInput_CL_BUBO != null)
-                    cboInput_CL_BUBO.SelectedIndexChanged += value2;
+                if (this._cboInput_CL_BUBO != null)
+                    this._cboInput_CL_BUBO.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label468
@@ -720,14 +672,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboInput_CL_BUCK = this._cboInput_CL_BUCK;
-                if (cboInput_CL_BUCK != null)
-                    cboInput_CL_BUCK.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
+                if (this._cboInput_CL_BUCK != null)
+                    this._cboInput_CL_BUCK.SelectedIndexChanged -= eventHandler;
                 this._cboInput_CL_BUCK = value;
-                cboInput_CL_BUCK = this._cboInput_CL_BUCK;
-                if (cboInput_CL_BUCK != null)
-                    cboInput_CL_BUCK.SelectedIndexChanged += value2;
+                if (this._cboInput_CL_BUCK != null)
+                    this._cboInput_CL_BUCK.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label471
@@ -751,14 +701,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnReadH0F_Click);
-                global::System.Windows.Forms.Button btnRead = this._btnRead15;
-                if (btnRead != null)
-                    btnRead.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnReadH0F_Click);
+                if (this._btnRead15 != null)
+                    this._btnRead15.Click -= eventHandler;
                 this._btnRead15 = value;
-                btnRead = this._btnRead15;
-                if (btnRead != null)
-                    btnRead.Click += value2;
+                if (this._btnRead15 != null)
+                    this._btnRead15.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Button btnWrite15
@@ -770,14 +718,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(btnWriteH0F_Click);
-                global::System.Windows.Forms.Button btnWrite = this._btnWrite15;
-                if (btnWrite != null)
-                    btnWrite.Click -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(btnWriteH0F_Click);
+                if (this._btnWrite15 != null)
+                    this._btnWrite15.Click -= eventHandler;
                 this._btnWrite15 = value;
-                btnWrite = this._btnWrite15;
-                if (btnWrite != null)
-                    btnWrite.Click += value2;
+                if (this._btnWrite15 != null)
+                    this._btnWrite15.Click += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.ComboBox cboEN_Fast_Start_LDO
@@ -789,14 +735,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
-                global::System.Windows.Forms.ComboBox cboEN_Fast_Start_LDO = this._cboEN_Fast_Start_LDO;
-                if (cboEN_Fast_Start_LDO != null)
-                    cboEN_Fast_Start_LDO.SelectedIndexChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(cboRegH0F_SelectedIndexChanged);
+                if (this._cboEN_Fast_Start_LDO != null)
+                    this._cboEN_Fast_Start_LDO.SelectedIndexChanged -= eventHandler;
                 this._cboEN_Fast_Start_LDO = value;
-                cboEN_Fast_Start_LDO = this._cboEN_Fast_Start_LDO;
-                if (cboEN_Fast_Start_LDO != null)
-                    cboEN_Fast_Start_LDO.SelectedIndexChanged += value2;
+                if (this._cboEN_Fast_Start_LDO != null)
+                    this._cboEN_Fast_Start_LDO.SelectedIndexChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.Label Label473
@@ -844,14 +788,12 @@ namespace RAA236100
             [System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(chkboxLinkRegAddrStSp_CheckedChanged);
-                global::System.Windows.Forms.CheckBox chkboxLinkRegAddrStSp = this._chkboxLinkRegAddrStSp;
-                if (chkboxLinkRegAddrStSp != null)
-                    chkboxLinkRegAddrStSp.CheckedChanged -= value2;
+                global::System.EventHandler eventHandler = new global::System.EventHandler(chkboxLinkRegAddrStSp_CheckedChanged);
+                if (this._chkboxLinkRegAddrStSp != null)
+                    this._chkboxLinkRegAddrStSp.CheckedChanged -= eventHandler;
                 this._chkboxLinkRegAddrStSp = value;
-                chkboxLinkRegAddrStSp = this._chkboxLinkRegAddrStSp;
-                if (chkboxLinkRegAddrStSp != null)
-                    chkboxLinkRegAddrStSp.CheckedChanged += value2;
+                if (this._chkboxLinkRegAddrStSp != null)
+                    this._chkboxLinkRegAddrStSp.CheckedChanged += eventHandler;
             }
         }
         internal virtual global::System.Windows.Forms.NumericUpDown numUpDnSlaveAddrSweep3
