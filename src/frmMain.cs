@@ -490,7 +490,7 @@ namespace RAA236100
                                 // Each value becomes two lower-case hex digits, so 10 is written
                                 // as "0a". Values above 0xFF give longer text, which a
                                 // two-character fixed-width load would split.
-                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0"))
+                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToLower().PadLeft(2, '0')
                                     + (modGeneric.TwoByteWrite ? Conversion.Hex(modGeneric.RegVal2D[i - 1, 1]).ToLower().PadLeft(2, '0') : ""));
                             }
                         }
@@ -500,7 +500,7 @@ namespace RAA236100
                             for (i = Information.LBound(modGeneric.dumpRegVal2D, 1) + 1; i <= loopTo1; i++)
                             {
                                 iRegVal = modGeneric.dumpRegVal2D[i - 1, 0];
-                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToString().ToLower().PadLeft(2, Conversions.ToChar("0"))
+                                oStreamWriter.WriteLine(Conversion.Hex(iRegVal).ToLower().PadLeft(2, '0')
                                     + (modGeneric.TwoByteWrite ? Conversion.Hex(modGeneric.dumpRegVal2D[i - 1, 1]).ToLower().PadLeft(2, '0') : ""));
                             }
                         }
@@ -547,7 +547,6 @@ namespace RAA236100
 
                     if (oTextFieldParser != null)
                     {
-                        frmMain displayForm = this;
                         // Kept set for the whole load and cleared after the screen and test
                         // registers are updated, or by the outer catch when the load fails.
                         modGeneric.preventInputPause = true;
@@ -595,7 +594,6 @@ namespace RAA236100
 
                         String dynButtonFunc = "";
                         byte[] packbytes = null;
-                        String buttonName = "";
                         try
                         {
                             for (int ivalidReg = 0, loopTo1 = checked(modGeneric.ValidRegVal.Length - 1); ivalidReg <= loopTo1; ivalidReg += 1)
@@ -605,8 +603,6 @@ namespace RAA236100
                                 // register from modGeneric.
                                 modGeneric.ReadRegClicked_freeze = modGeneric.ValidRegVal[ivalidReg];
 
-                                k = modGeneric.ReadRegClicked_freeze;
-                                buttonName = "btnRead" + Conversions.ToString(k);
                                 var switchExpr = modGeneric.ReadRegClicked_freeze;
                                 // The register index picks which display routine gets the byte.
                                 // 0–2 and 8–15 each have their own "UpdateDisplay_Reg<n>" method,
@@ -701,7 +697,7 @@ namespace RAA236100
                                 // catch reports it. packbytes always has one more element than the
                                 // bytes copied, so with one byte per register the routine gets two
                                 // elements and the second stays 0.
-                                Invoke(new MethodInvoker(() => Interaction.CallByName(displayForm, dynButtonFunc, CallType.Method, packbytes, modGeneric.ReadRegClicked_freeze)));
+                                Invoke(new MethodInvoker(() => Interaction.CallByName(this, dynButtonFunc, CallType.Method, packbytes, modGeneric.ReadRegClicked_freeze)));
                             }
                             Interaction.MsgBox("File Load completed");
                         }

@@ -13,14 +13,14 @@ namespace RAA236100.Tests
     {
         frmMain form = Ui.NewMain();
 
-        T C<T>(string name) where T : Control => Ui.Find<T>(form, name);
+        T Find<T>(string name) where T : Control => Ui.Find<T>(form, name);
 
         /// <summary>Brings the tab page that holds the control to the front (PerformClick needs it visible), then clicks it.</summary>
         void Press(string name)
         {
             Ui.Run(() =>
             {
-                Button b = C<Button>(name);
+                Button b = Find<Button>(name);
                 for (Control p = b.Parent; p != null; p = p.Parent)
                     if (p is TabPage page)
                         ((TabControl)page.Parent).SelectedTab = page;
@@ -36,17 +36,17 @@ namespace RAA236100.Tests
         {
             Ui.Run(() =>
             {
-                C<CheckBox>("chkAutoWrite_Vo" + setting).Checked = true;
-                C<NumericUpDown>("numUpDnVo" + setting).Value = 10;
+                Find<CheckBox>("chkAutoWrite_Vo" + setting).Checked = true;
+                Find<NumericUpDown>("numUpDnVo" + setting).Value = 10;
             });
-            Assert.Equal(10, Ui.Run(() => C<TrackBar>("trkBarVo" + setting).Value));
-            Assert.Equal(volts10, Ui.Run(() => C<TextBox>("txtVo" + setting).Text));
+            Assert.Equal(10, Ui.Run(() => Find<TrackBar>("trkBarVo" + setting).Value));
+            Assert.Equal(volts10, Ui.Run(() => Find<TextBox>("txtVo" + setting).Text));
             Assert.Equal(10, Chip(reg));
 
             SetChip(reg, 20);
             Press("btnRead" + reg);
-            Assert.Equal(20m, Ui.Run(() => C<NumericUpDown>("numUpDnVo" + setting).Value));
-            Assert.Equal(volts20, Ui.Run(() => C<TextBox>("txtVo" + setting).Text));
+            Assert.Equal(20m, Ui.Run(() => Find<NumericUpDown>("numUpDnVo" + setting).Value));
+            Assert.Equal(volts20, Ui.Run(() => Find<TextBox>("txtVo" + setting).Text));
         }
 
         [Fact]
@@ -55,16 +55,16 @@ namespace RAA236100.Tests
             SetChip(0x50, 0xFF);
             SetChip(0x51, 0xC5);
             Press("btnReadPWRRAILS1");
-            Assert.Equal(1023m, Ui.Run(() => C<NumericUpDown>("NumUpDnBUCK1").Value));
+            Assert.Equal(1023m, Ui.Run(() => Find<NumericUpDown>("NumUpDnBUCK1").Value));
 
             // 513 packs to 0x80 and 0x40; the low six bits of 0x51 (5 here) are kept.
             Ui.Run(() =>
             {
-                C<CheckBox>("chkautowriteDVS").Checked = true;
-                C<NumericUpDown>("NumUpDnBUCK1").Value = 513;
+                Find<CheckBox>("chkautowriteDVS").Checked = true;
+                Find<NumericUpDown>("NumUpDnBUCK1").Value = 513;
             });
-            Assert.Equal(513, Ui.Run(() => C<TrackBar>("trkBarBUCK1").Value));
-            Assert.Equal((1.234 * 513 / 1024).ToString("#0.00000"), Ui.Run(() => C<TextBox>("txtBUCK1").Text));
+            Assert.Equal(513, Ui.Run(() => Find<TrackBar>("trkBarBUCK1").Value));
+            Assert.Equal((1.234 * 513 / 1024).ToString("#0.00000"), Ui.Run(() => Find<TextBox>("txtBUCK1").Text));
             Assert.Equal(new[] { 0x80, 0x45 }, new[] { Chip(0x50), Chip(0x51) });
 
             SetChip(0x50, 0);
@@ -74,10 +74,10 @@ namespace RAA236100.Tests
 
             // A full-scale of 0 becomes 1, so moving the code no longer divides by zero.
             modGeneric.preventInputPause = true;
-            Ui.Run(() => C<TextBox>("txtPMIC_FullScale").Text = "0");
-            Ui.Run(() => C<NumericUpDown>("NumUpDnBUCK1").Value = 1);
-            Assert.Equal("1", Ui.Run(() => C<TextBox>("txtPMIC_FullScale").Text));
-            Assert.Equal(1.234.ToString("#0.00000"), Ui.Run(() => C<TextBox>("txtBUCK1").Text));
+            Ui.Run(() => Find<TextBox>("txtPMIC_FullScale").Text = "0");
+            Ui.Run(() => Find<NumericUpDown>("NumUpDnBUCK1").Value = 1);
+            Assert.Equal("1", Ui.Run(() => Find<TextBox>("txtPMIC_FullScale").Text));
+            Assert.Equal(1.234.ToString("#0.00000"), Ui.Run(() => Find<TextBox>("txtBUCK1").Text));
         }
 
         [Theory]
@@ -89,9 +89,9 @@ namespace RAA236100.Tests
         public void VrefAndVfbTextIsCheckedAndSetsTheMinimumCode(string box, string typed, string kept, int minCode)
         {
             modGeneric.preventInputPause = true;
-            Ui.Run(() => C<TextBox>(box).Text = typed);
-            Assert.Equal(kept, Ui.Run(() => C<TextBox>(box).Text));
-            Assert.Equal(minCode, Ui.Run(() => C<NumericUpDown>("numUpDnMinCode").Value));
+            Ui.Run(() => Find<TextBox>(box).Text = typed);
+            Assert.Equal(kept, Ui.Run(() => Find<TextBox>(box).Text));
+            Assert.Equal(minCode, Ui.Run(() => Find<NumericUpDown>("numUpDnMinCode").Value));
         }
 
         void Dump()
@@ -132,26 +132,26 @@ namespace RAA236100.Tests
             modGeneric.preventInputPause = true;
             Ui.Run(() =>
             {
-                C<TextBox>("txtManualI2Caddr").Text = "18";
-                C<TextBox>("txtManualRegaddr").Text = "20";
-                C<NumericUpDown>("txtUpDnManual").Value = 0x5A;
+                Find<TextBox>("txtManualI2Caddr").Text = "18";
+                Find<TextBox>("txtManualRegaddr").Text = "20";
+                Find<NumericUpDown>("txtUpDnManual").Value = 0x5A;
             });
             Press("btnManualWrite0");
             Assert.Equal(0x5A, Chip(0x20));
 
-            Ui.Run(() => C<NumericUpDown>("txtUpDnManual").Value = 0);
+            Ui.Run(() => Find<NumericUpDown>("txtUpDnManual").Value = 0);
             Press("btnManualRead0");
-            Assert.Equal(0x5A, Ui.Run(() => C<NumericUpDown>("txtUpDnManual").Value));
+            Assert.Equal(0x5A, Ui.Run(() => Find<NumericUpDown>("txtUpDnManual").Value));
             Assert.Equal("010110100000", Ui.Run(() =>
             {
                 string bits = "";
                 for (int i = 0; i < 12; i++)
-                    bits += C<Button>("btnBit" + i).Text;
+                    bits += Find<Button>("btnBit" + i).Text;
                 return bits;
             }));
             Press("btnBit0");
             Press("btnBit11");
-            Assert.Equal(0x85B, Ui.Run(() => C<NumericUpDown>("txtUpDnManual").Value));
+            Assert.Equal(0x85B, Ui.Run(() => Find<NumericUpDown>("txtUpDnManual").Value));
         }
 
         [Fact]
@@ -161,11 +161,11 @@ namespace RAA236100.Tests
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
-                C<TextBox>("txtManualI2Caddr").Text = "50";
-                C<TextBox>("txtManualRegaddr").Text = "21";
-                C<NumericUpDown>("txtUpDnManual").Value = 0x33;
-                C<CheckBox>("chkUseWP").Checked = true;
-                C<TextBox>("txtI2CWP").Text = "18";
+                Find<TextBox>("txtManualI2Caddr").Text = "50";
+                Find<TextBox>("txtManualRegaddr").Text = "21";
+                Find<NumericUpDown>("txtUpDnManual").Value = 0x33;
+                Find<CheckBox>("chkUseWP").Checked = true;
+                Find<TextBox>("txtI2CWP").Text = "18";
             });
             Press("btnManualWrite0");
             Assert.Equal(0x33, Chip(0x21));
@@ -179,7 +179,7 @@ namespace RAA236100.Tests
         public void EmptyAddressIsRefused(string button, bool useWP)
         {
             Ui.Messages.Clear();
-            Ui.Run(() => C<CheckBox>("chkUseWP").Checked = useWP);
+            Ui.Run(() => Find<CheckBox>("chkUseWP").Checked = useWP);
             Press(button);
             Assert.Equal(new[] { "Please enter a valid I2C address" }, Ui.Messages);
         }
@@ -189,11 +189,11 @@ namespace RAA236100.Tests
         {
             Ui.Run(() =>
             {
-                C<NumericUpDown>("txtUpDnHexCalc").Value = 0x1F;
-                C<NumericUpDown>("txtUpDnDecCalc").Value = 300;
+                Find<NumericUpDown>("txtUpDnHexCalc").Value = 0x1F;
+                Find<NumericUpDown>("txtUpDnDecCalc").Value = 300;
             });
-            Assert.Equal("31", Ui.Run(() => C<TextBox>("txtDECfromHEX").Text));
-            Assert.Equal("012C", Ui.Run(() => C<TextBox>("txtHEXfromDEC").Text));
+            Assert.Equal("31", Ui.Run(() => Find<TextBox>("txtDECfromHEX").Text));
+            Assert.Equal("012C", Ui.Run(() => Find<TextBox>("txtHEXfromDEC").Text));
         }
 
         [Theory]
@@ -205,7 +205,7 @@ namespace RAA236100.Tests
         public void I2CFrequencyRadioSetsTheFrequency(int radio, double kHz)
         {
             Ui.Messages.Clear();
-            Ui.Run(() => C<RadioButton>("radioI2Cfreq" + radio).Checked = true);
+            Ui.Run(() => Find<RadioButton>("radioI2Cfreq" + radio).Checked = true);
             Assert.Equal(kHz, modGeneric.I2Cfreq);
             Assert.Equal(kHz, Adapter("i2cFrequency"));
             Assert.Equal(0L, modHID.status);
@@ -215,18 +215,18 @@ namespace RAA236100.Tests
         [Fact]
         public void BusSettingsReachTheAdapterAndAFailureIsReported()
         {
-            Ui.Run(() => C<CheckBox>("chkRepeatStart").Checked = false);
+            Ui.Run(() => Find<CheckBox>("chkRepeatStart").Checked = false);
             Assert.False(modGeneric.RepeatStart);
             Assert.Equal(0, Adapter("i2cRepeatStart"));
             Ui.Messages.Clear();
             Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", "1");
             try
             {
-                Ui.Run(() => C<CheckBox>("chkCPOL").Checked = true);
+                Ui.Run(() => Find<CheckBox>("chkCPOL").Checked = true);
             }
             finally { Environment.SetEnvironmentVariable("ISILHID_UNPLUGGED", null); }
             Assert.Single(Ui.Messages.FindAll(m => m.Contains("transfer failed")));
-            Ui.Run(() => C<CheckBox>("chkCPHA").Checked = true);
+            Ui.Run(() => Find<CheckBox>("chkCPHA").Checked = true);
             Assert.Equal(0L, modHID.status);
             Assert.Equal((byte)1, Adapter("spiCpha"));
         }
@@ -239,7 +239,7 @@ namespace RAA236100.Tests
         {
             Ui.Run(() =>
             {
-                var list = C<CheckedListBox>("chkListBoxEEwrite");
+                var list = Find<CheckedListBox>("chkListBoxEEwrite");
                 for (int i = 0; i < list.Items.Count; i++)
                     list.SetItemChecked(i, Array.IndexOf(items, i) >= 0);
                 list.SelectedIndex = -1;
@@ -276,12 +276,12 @@ namespace RAA236100.Tests
             Ui.Replies.Enqueue(DialogResult.Yes);
             Press("btnTestMode0");
             Assert.Equal(new[] { 0x8B, 0xD3 }, new[] { Chip(248), Chip(249) });
-            Assert.True(Ui.Run(() => C<GroupBox>("gBoxTestMode").Enabled));
+            Assert.True(Ui.Run(() => Find<GroupBox>("gBoxTestMode").Enabled));
 
             Ui.Run(() =>
             {
-                C<ComboBox>("cboTEST_BlockEn").SelectedIndex = 1;
-                C<ComboBox>("cboTest_CentralBias").SelectedIndex = 5;
+                Find<ComboBox>("cboTEST_BlockEn").SelectedIndex = 1;
+                Find<ComboBox>("cboTest_CentralBias").SelectedIndex = 5;
             });
             Press("btnWrite_BlockEn");
             Press("btnWrite_CentralBias");
@@ -289,7 +289,7 @@ namespace RAA236100.Tests
 
             Press("btnTestMode1");
             Assert.Equal(new[] { 0, 0 }, new[] { Chip(248), Chip(249) });
-            Assert.False(Ui.Run(() => C<GroupBox>("gBoxTestMode").Enabled));
+            Assert.False(Ui.Run(() => Find<GroupBox>("gBoxTestMode").Enabled));
         }
 
         [Fact]
@@ -298,7 +298,7 @@ namespace RAA236100.Tests
             Ui.Replies.Enqueue(DialogResult.No);
             Press("btnTestMode0");
             Assert.Equal(new[] { 0, 0 }, new[] { Chip(248), Chip(249) });
-            Assert.False(Ui.Run(() => C<GroupBox>("gBoxTestMode").Enabled));
+            Assert.False(Ui.Run(() => Find<GroupBox>("gBoxTestMode").Enabled));
         }
 
         [Fact]
@@ -308,9 +308,9 @@ namespace RAA236100.Tests
             Press("btnTestMode0");
             Ui.Run(() =>
             {
-                C<ComboBox>("cboTEST_BlockEn").SelectedIndex = 4;
-                C<ComboBox>("cboTest_Modulator").SelectedIndex = 3;
-                var list = C<CheckedListBox>("chkListBoxTestModulator");
+                Find<ComboBox>("cboTEST_BlockEn").SelectedIndex = 4;
+                Find<ComboBox>("cboTest_Modulator").SelectedIndex = 3;
+                var list = Find<CheckedListBox>("chkListBoxTestModulator");
                 foreach (int i in new[] { 0, 1, 2, 6 })
                     list.SetItemChecked(i, true);
             });
@@ -323,11 +323,11 @@ namespace RAA236100.Tests
         {
             Press("btnGetDLLinfo");
             Press("btnGetHIDinfo");
-            Assert.Equal(modHID.HID.isilhid_getDLLinfo(), Ui.Run(() => C<TextBox>("txtGetDLLinfo").Text));
-            Assert.Equal(modHID.HID.isilhid_getHIDinfo(), Ui.Run(() => C<TextBox>("txtGetHIDinfo").Text));
+            Assert.Equal(modHID.HID.isilhid_getDLLinfo(), Ui.Run(() => Find<TextBox>("txtGetDLLinfo").Text));
+            Assert.Equal(modHID.HID.isilhid_getHIDinfo(), Ui.Run(() => Find<TextBox>("txtGetHIDinfo").Text));
             Assert.NotEqual("", modHID.HID.isilhid_getHIDinfo());
             Press("btnClearHIDinfo");
-            Assert.Equal("", Ui.Run(() => C<TextBox>("txtGetDLLinfo").Text + C<TextBox>("txtGetHIDinfo").Text));
+            Assert.Equal("", Ui.Run(() => Find<TextBox>("txtGetDLLinfo").Text + Find<TextBox>("txtGetHIDinfo").Text));
         }
 
         [Fact]
